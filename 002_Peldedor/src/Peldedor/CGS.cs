@@ -1,0 +1,9 @@
+namespace Peldedor
+{
+    /// <summary>
+    /// Has no members or behaviour in these files.
+    /// </summary>
+    public class CGS
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace UiEffect
+{
+	public static class UiEffectListPool<T>
+	{
+		// Object pool to avoid allocations.
+		private static readonly UiEffectObjectPool<List<T>> s_ListPool = new UiEffectObjectPool<List<T>>(null, l => l.Clear());
+
+		public static List<T> Get()
+		{
+			return s_ListPool.Get();
+		}
+
+		public static void Release(List<T> toRelease)
+		{
+			s_ListPool.Release(toRelease);
+		}
+	}
+}
