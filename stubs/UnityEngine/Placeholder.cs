@@ -1,0 +1,1 @@
+// Stand-in for the UnityEngine engine API (only the members this project uses).
