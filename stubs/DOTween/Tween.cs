@@ -1,6 +1,7 @@
 // Stand-in for DOTween (DG.Tweening): tweens, loops, delay, ease and their frame-driven update.
 using System;
 using System.Collections.Generic;
+using DG.Tweening.Core.Easing;
 using UnityEngine;
 
 namespace DG.Tweening

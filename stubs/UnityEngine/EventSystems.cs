@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    /// <summary>Mouse state the host sets (SetMouseButton, mousePosition); a press or release counts for the frame it was set in.</summary>
+    /// <summary>Mouse state the host sets (SetMouseButton, mousePosition); a press or release counts for the next frame the engine runs.</summary>
     public static partial class Input
     {
         static readonly int[] downFrame = { -1, -1, -1 }, upFrame = { -1, -1, -1 };
@@ -12,7 +12,7 @@ namespace UnityEngine
 
         public static void SetMouseButton(int button, bool pressed)
         {
-            (pressed ? downFrame : upFrame)[button] = Time.frameCount;
+            (pressed ? downFrame : upFrame)[button] = Time.frameCount + 1;
         }
 
         public static bool GetMouseButtonDown(int button) { return downFrame[button] == Time.frameCount; }

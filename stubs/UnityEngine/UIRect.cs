@@ -68,8 +68,8 @@ namespace UnityEngine
                 foreach (Vector3 c in corners)
                 {
                     Vector3 v = trans.InverseTransformPoint(c);
-                    min = Vector3.Min(min, v);
-                    max = Vector3.Max(max, v);
+                    min = new Vector3(Mathf.Min(min.x, v.x), Mathf.Min(min.y, v.y), Mathf.Min(min.z, v.z));
+                    max = new Vector3(Mathf.Max(max.x, v.x), Mathf.Max(max.y, v.y), Mathf.Max(max.z, v.z));
                 }
             }
             return new Bounds((min + max) * 0.5f, max - min);

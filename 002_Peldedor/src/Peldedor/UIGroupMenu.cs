@@ -551,7 +551,7 @@ namespace Peldedor
 
         public void delChild(RectTransform parent, RectTransform obj)
         {
-            Destroy(obj);
+            Destroy(obj.gameObject);
         }
 
         /// <summary>

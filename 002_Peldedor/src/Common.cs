@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public static partial class Common
+{
+	/// <summary>
+	/// Lua may hand a component its callbacks while the object is still inactive, before Awake. Turning
+	/// the object and its inactive parents on and off again runs Awake now, so that OnDestroy runs
+	/// later and disposes the callbacks.
+	/// </summary>
+	public static void CheckActive(GameObject go)
+	{
+		List<GameObject> inactive = new List<GameObject>();
+		for (Transform t = go.transform; t != null; t = t.parent)
+		{
+			if (!t.gameObject.activeSelf)
+				inactive.Add(t.gameObject);
+		}
+		for (int i = inactive.Count - 1; i >= 0; i--)
+			inactive[i].SetActive(true);
+		foreach (GameObject g in inactive)
+			g.SetActive(false);
+	}
+
+	/// <summary>Set from Lua; buttons call it with themselves after their click and up callbacks.</summary>
+	public static Action<Transform> CheckSmartGuide;
+
+	/// <summary>World centre of the rect, or the midpoint of its top edge.</summary>
+	public static Vector3 GetCenter(Transform trans, bool isTop)
+	{
+		Vector3[] corners = GetWorldCorners(trans);
+		return isTop ? (corners[1] + corners[2]) * 0.5f : (corners[0] + corners[2]) * 0.5f;
+	}
+
+	/// <summary>Bottom-left, top-left, top-right, bottom-right of the rect, in world space.</summary>
+	public static Vector3[] GetWorldCorners(Transform trans)
+	{
+		Vector3[] corners = new Vector3[4];
+		trans.GetComponent<RectTransform>().GetWorldCorners(corners);
+		return corners;
+	}
+}
