@@ -1,0 +1,26 @@
+using UnityEngine;
+
+/// <summary>
+/// The scene's global behaviour that hosts coroutines for classes that are not components
+/// (PreLoadAssetMgr). It is made on first use, on its own object, when the scene has none.
+/// </summary>
+public class SceneLogic : MonoBehaviour
+{
+    private static SceneLogic _instance;
+    public static SceneLogic Instance
+    {
+        get
+        {
+            if (_instance == null)
+            {
+                _instance = new GameObject("SceneLogic").AddComponent<SceneLogic>();
+            }
+            return _instance;
+        }
+    }
+
+    void Awake()
+    {
+        _instance = this;
+    }
+}
