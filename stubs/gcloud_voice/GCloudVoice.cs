@@ -52,28 +52,9 @@ namespace gcloud_voice
         public int micStatus;
     }
 
-    /// <summary>The SDK's notifications. Completions queued by the engine are raised on Poll.</summary>
-    public partial class IGCloudVoiceNotify
+    /// <summary>The SDK's notifications (handler delegates in IGCloudVoiceNotify.cs). Completions queued by the engine are raised on Poll.</summary>
+    public abstract partial class IGCloudVoiceNotify
     {
-        public delegate void JoinRoomCompleteHandler(GCloudVoiceCompleteCode code, string roomName, int memberID);
-        public delegate void MemberVoiceHandler(int[] members, int count);
-        public delegate void RoomMemberVoiceHandler(string roomName, int[] members, int count);
-        public delegate void ChangeRoleCompleteHandler(GCloudVoiceCompleteCode code, string roomName, int memberID, int role);
-        public delegate void StatusUpdateHandler(GCloudVoiceCompleteCode status, string roomName, int memberID);
-        public delegate void QuitRoomCompleteHandler(GCloudVoiceCompleteCode code, string roomName, int memberID);
-        public delegate void ApplyMessageKeyCompleteHandler(GCloudVoiceCompleteCode code);
-        public delegate void UploadReccordFileCompleteHandler(GCloudVoiceCompleteCode code, string filepath, string fileid);
-        public delegate void DownloadRecordFileCompleteHandler(GCloudVoiceCompleteCode code, string filepath, string fileid);
-        public delegate void PlayRecordFilCompleteHandler(GCloudVoiceCompleteCode code, string filepath);
-        public delegate void SpeechToTextHandler(GCloudVoiceCompleteCode code, string fileID, string result);
-        public delegate void StreamSpeechToTextHandler(GCloudVoiceCompleteCode code, int error, string result, string voicePath);
-        public delegate void EventUpdateHandler(int evt, string info);
-        public delegate void MuteSwitchResultHandler(int state);
-        public delegate void ReportPlayerHandler(GCloudVoiceCompleteCode code, string info);
-        public delegate void SaveRecFileIndexHandler(GCloudVoiceCompleteCode code, string openID, int index, int startTime, int endTime);
-        public delegate void RoomMemberChangedCompleteHandler(GCloudVoiceCompleteCode code, string roomName, int memberID, string openID);
-        public delegate void SpeechTranslateHandler(GCloudVoiceCompleteCode code, string srcFileID, string srcText, string targetFileID, string targetText);
-
         public event JoinRoomCompleteHandler OnJoinRoomComplete;
         public event MemberVoiceHandler OnMemberVoice;
         public event RoomMemberVoiceHandler OnRoomMemberVoice;
@@ -103,7 +84,7 @@ namespace gcloud_voice
         protected void Downloaded(string path, string id) { pending.Enqueue(() => OnDownloadRecordFileComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_DOWNLOAD_RECORD_DONE, path, id)); }
         protected void Converted(string id) { pending.Enqueue(() => OnSpeechToText?.Invoke(GCloudVoiceCompleteCode.GV_ON_STT_SUCC, id, "")); }
         protected void Reported(string info) { pending.Enqueue(() => OnReportPlayer?.Invoke(GCloudVoiceCompleteCode.GV_ON_REPORT_SUCC, info)); }
-        protected void Translated(string text) { pending.Enqueue(() => OnSpeechTranslate?.Invoke(GCloudVoiceCompleteCode.GV_ON_TRANSLATE_SUCC, "", text, "", text)); }
+        protected void Translated(string text) { pending.Enqueue(() => OnSpeechTranslate?.Invoke(GCloudVoiceCompleteCode.GV_ON_TRANSLATE_SUCC, text, text, "", 0)); }
 
         /// <summary>Raises the queued completions; returns GCLOUD_VOICE_POLL_MSG_NO when there were none.</summary>
         protected int RaisePending()

@@ -1,8 +1,6 @@
 // Stand-in for the GCloudVoice SDK's notification handler delegates (gcloud_voice.IGCloudVoiceNotify) and the codes they carry.
 namespace gcloud_voice
 {
-    public enum GCloudVoiceCompleteCode { }
-
     public enum GCloudVoiceEvent { }
 
     public abstract partial class IGCloudVoiceNotify
