@@ -50,7 +50,7 @@ namespace LuaInterface
         public static bool operator !=(LuaBaseRef a, LuaBaseRef b) { return !(a == b); }
     }
 
-    public class LuaFunction : LuaBaseRef
+    public partial class LuaFunction : LuaBaseRef
     {
         readonly Stack<int> tops = new Stack<int>();
         int argPos;
