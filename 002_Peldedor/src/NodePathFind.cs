@@ -91,8 +91,9 @@ public class NodePathFind
         foreach (var t1 in _nodes)
         {
             used.Add(t1.Key, false);
-            pre.Add(t1.Key, -1);
-            // Distances start at the direct edge weights from sp.
+            // Distances start at the direct edge weights from sp, so sp is the predecessor of
+            // every node it links to (in either direction) until a shorter path is found.
+            pre.Add(t1.Key, t1.Key != sp && _matrix[sp][t1.Key] < INF ? sp : -1);
             dist.Add(t1.Key, _matrix[sp][t1.Key]);
         }
         used[sp] = true;
@@ -121,15 +122,6 @@ public class NodePathFind
                     dist[t2.Key] = dis;
                     pre[t2.Key] = min;
                 }
-            }
-        }
-        // sp's neighbours start with their final distance and are never relaxed, so their
-        // predecessor is set here.
-        if (_nodes[sp].numNeighbors > 0)
-        {
-            for (int i = 0; i < _nodes[sp].numNeighbors; i++)
-            {
-                pre[_nodes[sp].neighbors[i]] = sp;//sp是起点,sp的邻居没有记录前驱，需要我们手动加一下关系
             }
         }
         //追溯路径
