@@ -1,7 +1,9 @@
-// Stand-in for the engine's nested delegate types that DelegateFactory registers (Camera, Application, AudioClip, RectTransform, Canvas, InputField), and LogType.
+// Stand-in for the engine's nested delegate types that DelegateFactory registers (Camera, Application, AudioClip, RectTransform, Canvas, InputField), LogType and RectOffset (a DOTween getter/setter type).
 namespace UnityEngine
 {
     public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
+
+    public partial class RectOffset { }
 
     public partial class Camera : Behaviour
     {
