@@ -1,12 +1,9 @@
-// Stand-in for UnityEngine.Events (UnityAction, UnityEvent): listener lists invoked in order.
+// Stand-in for UnityEngine.Events (UnityEvent, UnityEvent<T0>): listener lists invoked in order.
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
 {
-    public delegate void UnityAction();
-    public delegate void UnityAction<T0>(T0 arg0);
-
     public abstract partial class UnityEventBase
     {
         protected readonly List<Delegate> m_Calls = new List<Delegate>();
