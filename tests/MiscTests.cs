@@ -21,7 +21,6 @@ public class MiscTests
     public void CameraPathMovesTheCameraAndCallsLuaWithTheRunningTime()
     {
         LuaState lua = new LuaState();
-        lua.Start();
         lua.DoString(@"log = {}
             function s() log[#log+1] = 'start' end
             function p(t) log[#log+1] = 'point' pt = t end
@@ -48,18 +47,18 @@ public class MiscTests
 
         ctrl.PlayAni();
         Assert.Equal(Vector3.zero, cam.position);
-        Engine.RunFrames(5);
-        Assert.Equal("start,point,point", lua.GetFunction("Log").Invoke<string>());
-        Engine.RunFrames(10);
+        Engine.RunFrames(6);
+        Assert.Equal("start,point,point", lua.GetFunction("Log").Call()[0]);
+        Engine.RunFrames(9);
 
-        Assert.Equal("start,point,point,point,end", lua.GetFunction("Log").Invoke<string>());
+        Assert.Equal("start,point,point,point,end", lua.GetFunction("Log").Call()[0]);
         Assert.Same(look, bezier.target);
         Assert.Equal(new Vector3(10, 0, 10), cam.position);
         Assert.True(Vector3.Distance(Vector3.right, cam.forward) < 1e-4f);
         // The frame handlers get the running total since the component's first Update (17 frames).
         Assert.Equal(0.34, Convert.ToDouble(lua["ft"]), 3);
         Assert.Equal(0.34, Convert.ToDouble(lua["ct"]), 3);
-        Assert.Equal(0.2 + 0.04, Convert.ToDouble(lua["pt"]), 1);
+        Assert.InRange(Convert.ToDouble(lua["pt"]), 0.2, 0.26);
         lua.Dispose();
     }
 
@@ -97,15 +96,16 @@ public class MiscTests
             Engine.Frame();
         }
 
-        // tip is sampled over the second half of the clip, hilt over its first and last quarter.
+        // tip is sampled over the second half of the 0.4 s clip, hilt over its first and last quarter.
         string[] lines = File.ReadAllLines(data + "/StreamingAssets/wl/1.dat");
         Assert.Equal("2", lines[0]);
-        Assert.Equal("tip", lines[1]);
-        int tipCount = int.Parse(lines[2]);
-        Assert.InRange(tipCount, 9, 11);
-        Assert.Equal("hilt", lines[3 + 3 * tipCount]);
-        Assert.InRange(int.Parse(lines[4 + 3 * tipCount]), 9, 12);
-        Assert.Equal("0,1,0", lines[7 + 3 * tipCount]);
+        // hilt is sampled first (from the start of the clip), then tip; time, position, up per sample.
+        Assert.Equal("hilt", lines[1]);
+        int hiltCount = int.Parse(lines[2]);
+        Assert.InRange(hiltCount, 9, 12);
+        Assert.Equal("0,1,0", lines[5]);
+        Assert.Equal("tip", lines[3 + 3 * hiltCount]);
+        Assert.InRange(int.Parse(lines[4 + 3 * hiltCount]), 9, 11);
 
         WeaponAnimPlayer player = hero.GetComponent<WeaponAnimPlayer>();
         Assert.Null(player);

@@ -4,7 +4,7 @@
 // - Engine.Frame(dt = 0.02f): one frame: Time advances (time, deltaTime = dt * timeScale, frameCount),
 //   pending Start (IEnumerator Start runs as a coroutine), Update, Invoke/InvokeRepeating, coroutines
 //   (yield null / WaitForSeconds / CustomYieldInstruction.keepWaiting / a YieldInstruction whose
-//   internal IsWaiting() says so / a Coroutine / a nested IEnumerator), LateUpdate, WaitForEndOfFrame,
+//   internal IsWaiting() says so / a Coroutine / a nested IEnumerator), LateUpdate, OnGUI, WaitForEndOfFrame,
 //   then deferred Destroy. Engine.RunFrames(n, dt). Engine.Reset(): destroys every object and restores
 //   Time, Screen, Application paths/platform, Resources.RootPath (null), Gizmos record.
 // - Awake/OnEnable run at AddComponent (or when the object becomes active), OnDisable/OnDestroy on
@@ -55,6 +55,9 @@ namespace UnityEngine
                 if (!(c.m_Wait is WaitForEndOfFrame) && c.m_WaitFrame < Time.frameCount && Ready(c)) Step(c);
             foreach (MonoBehaviour b in s_Behaviours.ToArray())
                 if (b.m_On && b.m_Started && !b.m_Destroyed) Send(b, "LateUpdate");
+            GUI.BeginPass();
+            foreach (MonoBehaviour b in s_Behaviours.ToArray())
+                if (b.m_On && b.m_Started && !b.m_Destroyed) Send(b, "OnGUI");
             foreach (Coroutine c in s_Coroutines.ToArray())
                 if (c.m_Wait is WaitForEndOfFrame && Ready(c)) Step(c);
             s_Coroutines.RemoveAll(c => c.m_Done || c.m_Stopped);

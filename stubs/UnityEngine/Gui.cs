@@ -1,4 +1,4 @@
-// Stand-in for the UnityEngine engine API: the IMGUI calls (GUI, GUISkin, GUIStyle) with host-side clicks and typing, and TextMesh.
+// Stand-in for the UnityEngine engine API: the IMGUI calls (GUI, GUISkin, GUIStyle) with host-side clicks and typing.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -73,11 +73,5 @@ namespace UnityEngine
     public partial class GUIStyleState
     {
         public Color textColor;
-    }
-
-    /// <summary>3D text; only its string is kept.</summary>
-    public partial class TextMesh : Component
-    {
-        public string text;
     }
 }
