@@ -530,7 +530,7 @@ namespace Peldedor
 							// count.
 							Vector3 localPosition = t.localPosition;
 							int realIndex = Mathf.RoundToInt(localPosition.y / itemSize);
-							t.gameObject.SetActive(pos >= min && pos <= max && -realIndex < count);
+							t.gameObject.SetActive(localPosition.y >= min && localPosition.y <= max && -realIndex < count);
 						}
 					}
 					else
