@@ -84,13 +84,17 @@ function core.index(obj, k)
   end
   return core.missing(obj, k)
 end
-function core.newindex(obj, k, v)
-  local c = getmetatable(obj)
+local function setter(c, k)
   while c do
     local s = rawget(c, '.set')[k]
-    if s then return s(obj, v) end
+    if s then return s end
+    if rawget(c, '.get')[k] then error('property ' .. tostring(k) .. ' is read-only', 3) end
     c = rawget(c, '.base')
   end
+end
+function core.newindex(obj, k, v)
+  local s = setter(getmetatable(obj), k)
+  if s then return s(obj, v) end
   return core.missingset(obj, k, v)
 end
 -- __tostring is inherited: the nearest class of the chain that registered one, else the object's ToString().
@@ -118,12 +122,8 @@ core.classmeta = {
     return core.missing(cls, k)
   end,
   __newindex = function(cls, k, v)
-    local c = cls
-    repeat
-      local s = rawget(c, '.set')[k]
-      if s then return s(cls, v) end
-      c = rawget(c, '.base')
-    until not c
+    local s = setter(cls, k)
+    if s then return s(cls, v) end
     return core.missingset(cls, k, v)
   end,
   __call = function(cls, ...)

@@ -54,6 +54,7 @@ namespace LuaInterface
                 case ulong u: l.PushInteger((long)u); return;
                 case IntPtr p: l.PushLightUserData(p); return;
                 case LuaBaseRef r: r.PushRef(l); return;
+                case LuaCSFunction fn: LuaState.Get(L).PushCSFunction(l, fn); return;
             }
             if (o.GetType().IsPrimitive) { l.PushInteger(Convert.ToInt64(o)); return; }
             if (PushValue(l, o)) return;
@@ -70,6 +71,8 @@ namespace LuaInterface
         public static void Push(IntPtr L, char c) { Lua.FromIntPtr(L).PushInteger(c); }
         public static void Push(IntPtr L, Enum e) { Push(L, (object)e); }
         public static void Push(IntPtr L, Delegate d) { Push(L, (object)d); }
+        /// <summary>Pushes fn as a callable Lua function (its exceptions become Lua errors). Each distinct delegate is kept for good: reuse them.</summary>
+        public static void Push(IntPtr L, LuaCSFunction fn) { Push(L, (object)fn); }
         public static void Push(IntPtr L, LuaBaseRef r) { Push(L, (object)r); }
         public static void Push(IntPtr L, Type t) { Push(L, (object)t); }
         public static void Push(IntPtr L, EventObject e) { Push(L, (object)e); }
