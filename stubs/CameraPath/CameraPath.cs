@@ -30,8 +30,6 @@ public partial class CameraPathBezierAnimator : MonoBehaviour
     float time;
     int reached;
 
-    public bool isPlaying { get { return playing; } }
-
     public void Play()
     {
         CameraPathBezier path = GetComponent<CameraPathBezier>();

@@ -1,4 +1,4 @@
-// Stand-in for the UnityEngine engine API: legacy Animation, AnimationState, AnimationClip (clip time runs with Time.time) and SkinnedMeshRenderer.
+// Stand-in for the UnityEngine engine API: legacy Animation, AnimationState, AnimationClip (clip time runs with Time.time) and SkinnedMeshRenderer bones.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -12,26 +12,23 @@ namespace UnityEngine
     /// <summary>One clip's playing state. Its time advances by speed with Time.time while playing.</summary>
     public partial class AnimationState
     {
-        public AnimationClip clip;
-        public string name;
-        public float speed = 1f;
+        internal AnimationClip clip;
+        float speed_ = 1f;
         internal bool playing;
-        float time_;
+        internal float time_;
         float last;
 
         public float length { get { return clip.length; } }
 
-        public float time
-        {
-            get { Advance(); return time_; }
-            set { Advance(); time_ = value; }
-        }
+        public float time { get { Advance(); return time_; } }
+
+        public float speed { get { return speed_; } set { Advance(); speed_ = value; } }
 
         internal void Advance()
         {
             if (playing)
             {
-                time_ += (Time.time - last) * speed;
+                time_ += (Time.time - last) * speed_;
                 // Played once: at its end the clip stops and rewinds.
                 if (time_ >= clip.length || time_ < 0)
                 {
@@ -57,7 +54,7 @@ namespace UnityEngine
                 if (!states.TryGetValue(name, out s))
                 {
                     if (clip == null || clip.name != name) return null;
-                    states[name] = s = new AnimationState { clip = clip, name = name };
+                    states[name] = s = new AnimationState { clip = clip };
                 }
                 return s;
             }
@@ -83,7 +80,7 @@ namespace UnityEngine
 
         public void Stop()
         {
-            foreach (var s in states.Values) { s.Advance(); s.playing = false; s.time = 0; }
+            foreach (var s in states.Values) { s.Advance(); s.playing = false; s.time_ = 0; }
         }
     }
 }
@@ -94,6 +91,5 @@ namespace UnityEngine
     public partial class SkinnedMeshRenderer : Renderer
     {
         public Transform[] bones = new Transform[0];
-        public Transform rootBone;
     }
 }

@@ -18,7 +18,7 @@ namespace UnityEngine
         static string lastLabel;
         static int groups;
 
-        public static GUISkin skin { get { return skin_; } set { skin_ = value; } }
+        public static GUISkin skin { get { return skin_; } }
 
         public static void Click(string text) { pendingClicks.Add(text); }
         public static void Type(string label, string text) { pendingTyped[label] = text; }
