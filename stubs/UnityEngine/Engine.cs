@@ -19,6 +19,11 @@
 //   the file; Instantiate clones it into the scene (copying public/[SerializeField] fields, remapping
 //   references inside the clone). Other asset kinds: implement the partial method Resources.LoadOther.
 // - Debug.Log -> stdout, LogWarning/LogError/LogException -> stderr.
+// - Application.Quit() sends OnApplicationQuit and sets Application.isQuitting (the host's loop stops).
+// - Time.realtimeSinceStartup is wall-clock since Reset (settable, so a test can jump ahead);
+//   Time.time advances only with Frame(dt).
+// - Material, TextMesh, UnityAction/UnityAction<T0> (CoreRender.cs) and Canvas/Renderer sorting,
+//   UIBehaviour, CanvasScaler (UI.cs) exist as partial types: extend them, don't redeclare.
 using System;
 using System.Collections;
 using System.Collections.Generic;
