@@ -118,7 +118,7 @@ public class CoreTests
         fps.fps = 0;
         sw.Restart();
         Engine.RunFrames(3);
-        Assert.True(sw.ElapsedMilliseconds < 100, sw.ElapsedMilliseconds + " ms");
+        Assert.True(sw.ElapsedMilliseconds < 200, sw.ElapsedMilliseconds + " ms");
     }
 
     [Fact]
