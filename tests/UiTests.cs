@@ -1,13 +1,31 @@
+using System;
 using System.Collections.Generic;
+using LuaInterface;
 using Peldedor;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
-public class UiTests
+public class UiTests : IDisposable
 {
-    public UiTests() { Engine.Reset(); }
+    readonly LuaState lua = new LuaState();
+
+    public UiTests()
+    {
+        Engine.Reset();
+        // record(...) keeps one "a:b:c" string per call; an object argument is written as its name.
+        lua.DoString(@"calls = {}
+            function record(...)
+                local t = {}
+                for i, v in ipairs({...}) do t[i] = type(v) == 'userdata' and v.name or tostring(v) end
+                calls[#calls + 1] = table.concat(t, ':')
+            end");
+    }
+
+    public void Dispose() { lua.Dispose(); }
+
+    string Calls() { lua.DoString("joined = table.concat(calls, ',') calls = {}"); return (string)lua["joined"]; }
 
     static RectTransform Rect(string name, Transform parent, float w, float h, float x = 0, float y = 0)
     {
@@ -20,24 +38,44 @@ public class UiTests
 
     static PointerEventData Pointer() { return new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left }; }
 
-    // J12 (UIWrapCaculateHeight): Text heights follow the stand-in rule (one fontSize-wide cell per
-    // character, fontSize-high lines): 25 characters of size 20 in 200 wrap to 3 lines = 60.
+    static Text AddText(Transform parent, string name, string text, float h, float y = 0)
+    {
+        Text t = Rect(name, parent, 200, h, 0, y).gameObject.AddComponent<Text>();
+        t.fontSize = 20; t.text = text;
+        return t;
+    }
+
+    // J12: Text heights follow the stand-in rule (a fontSize-wide cell per character, fontSize-high
+    // lines): 25 characters of size 20 in 200 wrap to 3 lines = 60. UIWrapCaculateHeight sizes the
+    // texts and the panel; UIWrapAutoContent stacks items by their texts' heights and calls Lua.
     [Fact]
-    public void CaculateHeightSizesTextsAndPanel()
+    public void AutoContentAndCaculateHeightSizeByText()
     {
         RectTransform panel = Rect("panel", null, 200, 100);
         var calc = panel.gameObject.AddComponent<UIWrapCaculateHeight>();
-        Text t1 = Rect("t1", panel, 200, 10, 0, 30).gameObject.AddComponent<Text>();
-        t1.fontSize = 20; t1.text = new string('a', 25);
-        Text t2 = Rect("t2", panel, 200, 10, 0, -40).gameObject.AddComponent<Text>();
-        t2.fontSize = 20; t2.text = "hello";
-
+        Text t1 = AddText(panel, "t1", new string('a', 25), 10, 30);
+        AddText(panel, "t2", "hello", 10, -40);
         calc.InitSize();
         Assert.Equal(60f, t1.rectTransform.sizeDelta.y);
         Assert.Equal(80f, panel.sizeDelta.y);                  // 60 + 20
         calc.ResetSize();
         Assert.Equal(65f, t1.rectTransform.sizeDelta.y);       // padded by 5
         Assert.Equal(115f, panel.sizeDelta.y);                 // bounds -52.5 .. 62.5
+
+        RectTransform view = Rect("scroll", null, 200, 300);
+        view.gameObject.AddComponent<ScrollRect>();
+        RectTransform content = Rect("content", view, 200, 300);
+        AddText(Rect("item0", content, 200, 50), "text", new string('a', 25), 30);
+        AddText(Rect("item1", content, 200, 50), "text", "hi", 30);
+        Rect("item2", content, 200, 50);
+        var auto = content.gameObject.AddComponent<UIWrapAutoContent>();
+        auto.onInitializeItem = lua.GetFunction("record");
+        auto.InitWrapAutoContent();
+        // item0: 60 + bottom 10 = 70, measured again for item1's top: 80; item1: 40 < 50, so itemSize 100
+        Assert.Equal(-90f, content.GetChild(1).localPosition.y);
+        Assert.Equal(-200f, content.GetChild(2).localPosition.y);
+        Assert.Equal(300f, content.sizeDelta.y);
+        Assert.Equal("item0:0:0:0,item1:1:1:0,item2:2:2:0", Calls());
     }
 
     // J13: the marker sits beside the target's centre, pulled toward the layer origin (quadrant),
@@ -160,5 +198,125 @@ public class UiTests
         Assert.Equal(18, v.Count);
         Assert.Equal(new Vector3(-36, 10, 0), v[6].position);  // second quad (the line break) +4
         Assert.Equal(new Vector3(-50, 0, 0), v[12].position);  // 'b' starts the new line unmoved
+    }
+
+    // J11: SetCount places the rows at -i*itemSize and fills them through the Lua callback; a scroll
+    // (the ScrollRect's value change) wraps the row that left the top to the bottom with its new
+    // index, and it stays visible (the mended culling line reads the row's new position).
+    [Fact]
+    public void WrapContentRecyclesRowsOnScroll()
+    {
+        RectTransform view = Rect("scroll", null, 200, 300);
+        view.gameObject.AddComponent<ScrollRect>().horizontal = false;
+        RectTransform content = Rect("content", view, 200, 300, 0, 150);
+        content.pivot = new Vector2(0.5f, 1f);
+        for (int i = 0; i < 5; i++) Rect("row" + i, content, 200, 100);
+        var wrap = content.gameObject.AddComponent<UIWrapContent>();
+        wrap.onInitializeItem = lua.GetFunction("record");
+        lua.DoString("ends = 0 function onEnd() ends = ends + 1 end");
+        wrap.onScrollToEnd = lua.GetFunction("onEnd");
+
+        wrap.SetCount(20);
+        Assert.Equal("row0:0:0:0,row1:1:1:0,row2:2:2:0,row3:3:3:0,row4:4:4:0", Calls());   // go:wrap:real:flags
+        Assert.Equal(-300f, content.GetChild(3).localPosition.y);
+        Assert.Equal(2000f, content.sizeDelta.y);
+        Engine.Frame();
+        Assert.Equal("", Calls());
+
+        content.localPosition = new Vector3(0, 400, 0);         // dragged up by 250
+        Engine.Frame();
+        Transform row0 = content.GetChild(0);
+        Assert.Equal(-500f, row0.localPosition.y);
+        Assert.Equal("row0:0:5:0", Calls());
+        Assert.True(row0.gameObject.activeSelf);
+        Assert.False(content.GetChild(1).gameObject.activeSelf);   // above the view, culled
+
+        content.localPosition = new Vector3(0, 1850, 0);        // the bottom: normalized 0
+        Engine.Frame();
+        Assert.Equal(1.0, lua["ends"]);
+    }
+
+    // J16: a press grows the button by a DOScale tween and a release shrinks it, each calling Lua;
+    // a click on the selected button calls Lua and the smart-guide hook. In guide mode only the
+    // target button gets its callbacks. MyGraphicRaycaster: ui camera, 3D blocking on the UI layer.
+    [Fact]
+    public void MyButtonScalesAndCallsLuaWithGuideGating()
+    {
+        new GameObject("EventSystem").AddComponent<EventSystem>();
+        var btn = Rect("ok", null, 100, 40).gameObject.AddComponent<MyButton>();
+        btn.pointDownAction = lua.GetFunction("record");
+        btn.pointUpAction = lua.GetFunction("record");
+        btn.clickAction = lua.GetFunction("record");
+        var guided = new List<string>();
+        Common.CheckSmartGuide = t => guided.Add(t.name);
+        Engine.Frame();                                        // Start: explicit navigation
+
+        btn.OnPointerDown(Pointer());
+        Engine.RunFrames(5);                                   // grow over 0.05 s
+        Assert.Equal(1.1f, btn.transform.localScale.x, 3);
+        btn.OnPointerUp(Pointer());
+        btn.OnPointerClick(Pointer());
+        Engine.RunFrames(12);                                  // shrink over 0.2 s
+        Assert.Equal(1f, btn.transform.localScale.x, 3);
+        Assert.Equal(3, Calls().Split(',').Length);            // down, up, click
+        Assert.Equal(new[] { "ok", "ok" }, guided);
+
+        MyButton.SetGuideState(true);
+        MyButton.SetTargetButtonName("other");
+        btn.OnPointerUp(Pointer());
+        btn.OnPointerClick(Pointer());
+        MyButton.SetGuideState(false);
+        Assert.Equal("", Calls());
+
+        var cam = new GameObject("uiCamera").AddComponent<Camera>();
+        var raycaster = new GameObject("Canvas").AddComponent<RaycasterProbe>();
+        raycaster.uiCamera = cam;
+        Assert.Same(cam, raycaster.eventCamera);
+        Assert.Equal(GraphicRaycaster.BlockingObjects.ThreeD, raycaster.blockingObjects);
+        Assert.Equal(1 << 5, raycaster.Mask);
+    }
+
+    class RaycasterProbe : MyGraphicRaycaster { public int Mask { get { return m_BlockingMask; } } }
+
+    // J17: a left press and release (the mouse state the host sets) reach Lua with the module's
+    // pointer data and stamp the last press times; GetTouchList lists that pointer.
+    [Fact]
+    public void InputModuleReportsPressesToLua()
+    {
+        var module = new GameObject("EventSystem").AddComponent<MyInputModule>();
+        lua.DoString("function onPress(e) calls[#calls + 1] = 'press ' .. e.pointerId end");
+        module.OnPressDownEvent = lua.GetFunction("onPress");
+        module.OnPressUpEvent = lua.GetFunction("record");
+        Engine.Frame();
+
+        Input.SetMouseButton(0, true);
+        Engine.Frame();
+        Assert.Equal("press -1", Calls());
+        Assert.True(MyInputModule.LastPressDownTime > 0);
+        Input.SetMouseButton(0, false);
+        Engine.Frame();
+        Assert.Single(Calls().Split(','));
+        Assert.True(MyInputModule.LastPressUpTime >= MyInputModule.LastPressDownTime);
+        Assert.Equal(-1, Assert.Single(module.GetTouchList()).pointerId);
+    }
+
+    // J19: every assignment of MyText.text reaches the Lua callback. Set while the text is under an
+    // inactive parent, the callback makes Common.CheckActive run Awake, so OnDestroy disposes it.
+    [Fact]
+    public void MyTextReportsChangesAndDisposesItsCallback()
+    {
+        RectTransform hidden = Rect("hidden", null, 100, 100);
+        hidden.gameObject.SetActive(false);
+        var text = Rect("label", hidden, 100, 20).gameObject.AddComponent<MyText>();
+        LuaFunction fn = lua.GetFunction("record");
+        text.OnTextChange = fn;
+        Assert.False(hidden.gameObject.activeSelf);
+
+        text.text = "hello";
+        text.text = "hello";
+        Assert.Equal("hello,hello", Calls());
+        UnityEngine.Object.Destroy(hidden.gameObject);
+        Engine.Frame();
+        Assert.False(fn.IsAlive);
     }
 }
