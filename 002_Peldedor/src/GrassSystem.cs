@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>Moves the grass in the wind: Update advances the wind time by the frame's delta.</summary>
+public class GrassSystem
+{
+    private static GrassSystem instance;
+    public static GrassSystem GetInstance()
+    {
+        return instance ?? (instance = new GrassSystem());
+    }
+
+    public List<GameObject> grass = new List<GameObject>();
+    public float windTime;
+
+    public void Update(float dt)
+    {
+        windTime += dt;
+    }
+
+    public void ClearAll()
+    {
+        grass.Clear();
+        windTime = 0f;
+    }
+}

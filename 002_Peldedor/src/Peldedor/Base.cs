@@ -1,0 +1,24 @@
+using UnityEngine;
+
+namespace Peldedor
+{
+    /// <summary>Root of the framework's components.</summary>
+    public class Base : MonoBehaviour
+    {
+    }
+
+    /// <summary>A manager the facade keeps under a key.</summary>
+    public class Manager : Base
+    {
+    }
+
+    /// <summary>A component that reaches the Lua manager.</summary>
+    public class Base_ev : Base
+    {
+        /// <summary>The manager registered under "LuaManager".</summary>
+        protected LuaManager_ev LuaManager
+        {
+            get { return GameFacade.Instance.GetLuaManager_ev(); }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the engine runtime's code pages (GBK and the other legacy encodings): served from the start.
+namespace UnityEngine
+{
+    internal static partial class CodePages
+    {
+        /// <summary>Runs when the engine stand-in's assembly loads, before any script.</summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Register()
+        {
+            System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+        }
+    }
+}
