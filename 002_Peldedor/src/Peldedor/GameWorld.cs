@@ -470,6 +470,7 @@ namespace Peldedor
             {
                 // The Windows player always starts windowed at 1136x640.
                 UnityEngine.Screen.SetResolution(1136, 640, false);
+                CheckUpdateFiles();
             }
         }
 

@@ -23,7 +23,7 @@ namespace Peldedor
         //文件存放路径
         private static string s_filePath = string.Empty;
         //密钥
-        private static string skey;
+        private static string skey = k4;
         //记录的文件名
         private static string s_fileName = "userInfoLocalFile";
         //是否加密
@@ -97,11 +97,10 @@ namespace Peldedor
 
         public static void DeleteKey(string key)
         {
-            // The key is kept and only its value is cleared, so HasKey still returns true
-            // afterwards.
+            // The key goes with its value, so HasKey returns false afterwards.
             if (((System.Collections.IDictionary)j_playerData).Contains(key))
             {
-                j_playerData[key].Clear();
+                ((System.Collections.IDictionary)j_playerData).Remove(key);
             }
         }
 
