@@ -3,6 +3,7 @@ using System.IO;
 using UnityEngine;
 
 // Boots the client from the data folder beside the program and exits once the boot is done.
+Engine.Reset(); // starts the engine stand-in fresh, before the paths are set
 string data = Path.Combine(AppContext.BaseDirectory, "data");
 ExampleHost.SetPaths(data, Path.Combine(Path.GetTempPath(), "peldedor-example"), RuntimePlatform.OSXPlayer);
 ExampleHost.BuildScene();
