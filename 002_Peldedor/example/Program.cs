@@ -8,5 +8,5 @@ string data = Path.Combine(AppContext.BaseDirectory, "data");
 ExampleHost.SetPaths(data, Path.Combine(Path.GetTempPath(), "peldedor-example"), RuntimePlatform.OSXPlayer);
 ExampleHost.BuildScene();
 bool booted = ExampleHost.RunBoot();
-Console.WriteLine(booted ? "Boot done." : "Boot did not finish.");
+Console.WriteLine(booted ? "Boot done; logo under UI/Canvas: " + (GameObject.Find("UI/Canvas/logo") != null) : "Boot did not finish.");
 return booted ? 0 : 1;

@@ -1,5 +1,8 @@
+using UnityEngine;
+
 /// <summary>
-/// Loads asset bundles from the paths FileUtils gives (the assets area adds the loading members).
+/// Loads asset bundles from the paths FileUtils gives (an archive entry name or a file on the search
+/// paths).
 /// </summary>
 public partial class TLoadSDK
 {
@@ -23,5 +26,19 @@ public partial class TLoadSDK
     public void Init()
     {
         IsInit = true;
+    }
+
+    /// <summary>The bundle at fullPath; null when it can't be read.</summary>
+    public AssetBundle TLoadAssetBundle(string fullPath)
+    {
+        byte[] bytes = Peldedor.FileUtils.Instance.getFileData(fullPath);
+        return bytes == null ? null : AssetBundle.LoadFromMemory(bytes);
+    }
+
+    /// <summary>The request creating the bundle at fullPath; null when it can't be read.</summary>
+    public AssetBundleCreateRequest TLoadAssetBundleAsync(string fullPath)
+    {
+        byte[] bytes = Peldedor.FileUtils.Instance.getFileData(fullPath);
+        return bytes == null ? null : AssetBundle.LoadFromMemoryAsync(bytes);
     }
 }

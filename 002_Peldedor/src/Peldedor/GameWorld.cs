@@ -352,6 +352,7 @@ namespace Peldedor
             }
 
             instance = this;
+            EvpIsBeInit = LuaDLL.ev_EVP_Open(GetDefaultEvpFilePath());
         
             FileUtils fu = FileUtils.Instance;
             string buildid = fu.getStringFromFile("buildid");
