@@ -138,16 +138,28 @@ namespace LuaInterface
     {
         internal LuaTable(int reference, LuaState state) : base(reference, state) { }
 
-        public object this[string key]
+        public object this[string key] { get { return Get(key); } set { Set(key, value); } }
+
+        public object this[int key] { get { return Get(key); } set { Set(key, value); } }
+
+        object Get(object key)
         {
-            get { Lua l = luaState.lua; PushRef(l); l.GetField(-1, key); object o = ToLua.ToObject(l.Handle, -1); l.Pop(2); return o; }
-            set { Lua l = luaState.lua; PushRef(l); ToLua.Push(l.Handle, value); l.SetField(-2, key); l.Pop(1); }
+            Lua l = luaState.lua;
+            PushRef(l);
+            ToLua.Push(l.Handle, key);
+            luaState.CallCore(l, "get", 2, 1);
+            object o = ToLua.ToObject(l.Handle, -1);
+            l.Pop(1);
+            return o;
         }
 
-        public object this[int key]
+        void Set(object key, object value)
         {
-            get { Lua l = luaState.lua; PushRef(l); l.GetInteger(-1, key); object o = ToLua.ToObject(l.Handle, -1); l.Pop(2); return o; }
-            set { Lua l = luaState.lua; PushRef(l); ToLua.Push(l.Handle, value); l.SetInteger(-2, key); l.Pop(1); }
+            Lua l = luaState.lua;
+            PushRef(l);
+            ToLua.Push(l.Handle, key);
+            ToLua.Push(l.Handle, value);
+            luaState.CallCore(l, "set", 3, 0);
         }
     }
 

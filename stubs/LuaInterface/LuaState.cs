@@ -66,6 +66,16 @@ local function ret(ok, ...)
   if ok then return ... end
   error((...), 2)
 end
+function core.getpath(name)
+  local v = _G
+  for part in name:gmatch('[^.]+') do
+    if type(v) ~= 'table' then return nil end
+    v = v[part]
+  end
+  return v
+end
+function core.get(t, k) return t[k] end
+function core.set(t, k, v) t[k] = v end
 function core.wrap(f) return function(...) return ret(f(...)) end end
 core.ubox = setmetatable({}, {__mode = 'v'})
 core.refs = setmetatable({}, {__mode = 'k'})
@@ -280,20 +290,28 @@ core.classmeta = {
                 int dot = name.LastIndexOf('.');
                 if (dot < 0) lua.PushGlobalTable(); else PushPath(name.Substring(0, dot));
                 if (lua.Type(-1) != LuaType.Table) { lua.Pop(1); throw new LuaException("no table for " + name); }
+                lua.PushString(name.Substring(dot + 1));
                 ToLua.Push(L, value);
-                lua.SetField(-2, name.Substring(dot + 1));
-                lua.Pop(1);
+                CallCore(lua, "set", 3, 0);
             }
         }
 
         void PushPath(string name)
         {
-            lua.PushGlobalTable();
-            foreach (string part in name.Split('.'))
+            lua.PushString(name);
+            CallCore(lua, "getpath", 1, 1);
+        }
+
+        /// <summary>Calls core[fn] on the nargs values on top of l's stack, protected (metamethods may raise Lua errors: LuaException).</summary>
+        internal void CallCore(Lua l, string fn, int nargs, int nresults)
+        {
+            PushCore(l); l.GetField(-1, fn); l.Remove(-2);
+            l.Insert(-(nargs + 1));
+            if (l.PCall(nargs, nresults, 0) != LuaStatus.OK)
             {
-                if (lua.Type(-1) != LuaType.Table) { lua.Pop(1); lua.PushNil(); return; }
-                lua.GetField(-1, part);
-                lua.Remove(-2);
+                string msg = ToLua.ToStr(l, -1);
+                l.Pop(1);
+                throw new LuaException(msg);
             }
         }
 

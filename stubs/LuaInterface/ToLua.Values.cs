@@ -44,7 +44,7 @@ namespace LuaInterface
             if (n == 0 || l.Type(idx) != LuaType.Table) return false;
             idx = l.AbsIndex(idx);
             float[] f = new float[4];
-            for (int i = 0; i < n; i++) { l.GetField(idx, names[i]); f[i] = (float)l.ToNumber(-1); l.Pop(1); }
+            for (int i = 0; i < n; i++) { l.PushString(names[i]); l.RawGet(idx); f[i] = (float)l.ToNumber(-1); l.Pop(1); }
             if (t == typeof(Vector2)) v = new Vector2(f[0], f[1]);
             else if (t == typeof(Vector3)) v = new Vector3(f[0], f[1], f[2]);
             else if (t == typeof(Vector4)) v = new Vector4(f[0], f[1], f[2], f[3]);
