@@ -1,17 +1,17 @@
 using UnityEngine;
 
+/// <summary>Root of the framework's components (global, as LuaBinder registers it).</summary>
+public class Base : MonoBehaviour
+{
+}
+
+/// <summary>A manager the facade keeps under a key (global, as LuaBinder registers it).</summary>
+public class Manager : Base
+{
+}
+
 namespace Peldedor
 {
-    /// <summary>Root of the framework's components.</summary>
-    public class Base : MonoBehaviour
-    {
-    }
-
-    /// <summary>A manager the facade keeps under a key.</summary>
-    public class Manager : Base
-    {
-    }
-
     /// <summary>A component that reaches the Lua manager.</summary>
     public class Base_ev : Base
     {
