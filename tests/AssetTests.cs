@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using LuaInterface;
+using Peldedor;
+using UnityEngine;
+using Xunit;
+
+// J9 asset bundles and resources, J10 preload: through the booted GameWorld, over bundles the test
+// writes in the stand-in's text format (README, "Asset bundle format").
+public class AssetTests : IDisposable
+{
+    readonly string data = TestBoot.NewData();
+    readonly List<string> got = new List<string>();
+    ResourceMgr rm;
+
+    public AssetTests()
+    {
+        TestBoot.Fresh();
+        foreach (Type t in new[] { typeof(ResourceMgr), typeof(PreLoadAssetMgr) })
+            t.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        // ui/panel and ui/list share art/common, which needs a font and a shader; scene/map1 is a scene.
+        Write("assetbundle", "asset AssetBundleManifest", "depends ui/panel art/common", "depends ui/list art/common",
+            "depends art/common font/simhei art/shader/ui");
+        Write("ui/panel", "asset panel");
+        Write("ui/list", "asset list", "asset row");
+        Write("art/common", "asset common");
+        Write("font/simhei", "asset simhei");
+        Write("art/shader/ui", "asset ui");
+        Write("art/uiassets/atlas/icons", "asset icon");
+        Write("scene/map1", "scene Assets/Scenes/map1.unity");
+    }
+
+    public void Dispose()
+    {
+        TestBoot.Fresh();
+        Directory.Delete(data, true);
+    }
+
+    void Write(string bundle, params string[] lines)
+    {
+        string path = TestBoot.Sa(data, bundle);
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllLines(path, lines);
+    }
+
+    GameWorld Boot()
+    {
+        GameWorld gw = TestBoot.Boot(data);
+        Assert.True(gw.USE_ASSET_BUNDLE);
+        rm = ResourceMgr.Instance;
+        return gw;
+    }
+
+    void Record(object res, object arg)
+    {
+        got.Add(arg + ":" + (res is UnityEngine.Object o ? o.name : res));
+    }
+
+    bool Loaded(params string[] bundles) { return Array.TrueForAll(bundles, rm.IsExist); }
+
+    [Fact]
+    public void BundlesLoadWithTheirDependenciesFirstAndCallBack()
+    {
+        GameWorld gw = Boot();
+        GameObject panel = ResourceMgr.LoadImme("UI/Panel", "", typeof(GameObject)) as GameObject;
+        Assert.Equal("panel", panel.name);
+        Assert.Same(panel, ResourceMgr.LoadImme("ui/panel", "", typeof(GameObject)));
+        // The bundle and its dependency go once the asset is cached; the font and shader stay.
+        Assert.False(rm.IsExist("ui/panel") || rm.IsExist("art/common"));
+        Assert.True(Loaded("font/simhei", "art/shader/ui"));
+
+        ResourceMgr.Load("ui/list", "row", typeof(GameObject), Record, "row");
+        ResourceMgr.Load("scene/map1", "", null, Record, "map");
+        ResourceMgr.Load("ui/missing", "", typeof(GameObject), Record, "missing");
+        Assert.Empty(got);
+        Assert.Equal(4, rm.taskCount);                        // art/common first, then the three
+        Engine.RunFrames(4);
+        got.Sort();
+        Assert.Equal(new[] { "map:scene", "missing:", "row:row" }, got);
+        Assert.Equal(0, rm.taskCount);
+        Assert.True(rm.IsExist("scene/map1"));                // a scene bundle stays loaded
+        ResourceMgr.Load("ui/list", "row", typeof(GameObject), Record, "again");
+        Assert.Equal("again:row", got[3]);                    // from the cache, at once
+
+        // An atlas stays loaded; a save-listed bundle outlives UnloadAll, the preload fonts always do.
+        ResourceMgr.LoadImme("art/uiassets/atlas/icons", "icon", typeof(GameObject));
+        Assert.True(rm.AddSaveRes("art/uiassets/atlas/icons"));
+        rm.UnloadAll(true);
+        Assert.True(Loaded("art/uiassets/atlas/icons", "font/simhei"));
+        Assert.False(rm.IsExist("art/shader/ui") || rm.IsExist("scene/map1"));
+        rm.ClearSaveRes();
+        rm.UnloadAll(true);
+        Assert.False(rm.IsExist("art/uiassets/atlas/icons"));
+
+        // Restart drops every bundle and cached object and reads the manifest again.
+        gw.isRestart = true;
+        Engine.Frame();
+        Assert.False(rm.IsExist("font/simhei"));
+        Assert.Null(rm.GetCacheObject("ui/panel", ""));
+        Assert.Equal(new[] { "art/common", "font/simhei", "art/shader/ui" }, rm.GetDependFileArray("ui/panel"));
+    }
+
+    [Fact]
+    public void UnloadKeepsADependencyAnInFlightLoadStillNeeds()
+    {
+        Boot();
+        rm.AddMemRes("ui/l");                                 // pins ui/list
+        ResourceMgr.Load("ui/list", "list", typeof(GameObject), Record, "list");
+        ResourceMgr.LoadImme("ui/panel", "", typeof(GameObject));
+        rm.UnloadResAndDepend("ui/panel");
+        Assert.False(rm.IsExist("ui/panel"));
+        Assert.True(rm.IsExist("art/common"));                // ui/list's load still needs it
+        Engine.RunFrames(4);
+        Assert.Equal(new[] { "list:list" }, got);
+        Assert.True(Loaded("ui/list", "art/common"));
+        rm.UnloadResAndDepend("ui/list");
+        Assert.True(rm.IsExist("ui/list"));
+        Assert.False(rm.IsExist("art/common"));
+        rm.UnloadAll(false);
+        Assert.False(rm.IsExist("ui/list"));
+    }
+
+    [Fact]
+    public void TheQueueCapsRequestsInFlight()
+    {
+        Boot();
+        var frames = new List<int>();
+        Action<object, object> cb = (res, arg) => frames.Add(Time.frameCount);
+        foreach (int cap in new[] { 5, 1 })
+        {
+            frames.Clear();
+            uLoadAssetDefine.MAX_AB_TASK = cap;
+            try
+            {
+                foreach (string b in new[] { "a", "b", "c" })
+                {
+                    Write("q" + cap + "/" + b, "asset " + b);
+                    ResourceMgr.Load("q" + cap + "/" + b, "", null, cb, null);
+                }
+                Engine.RunFrames(8);
+            }
+            finally { uLoadAssetDefine.MAX_AB_TASK = 5; }
+            Assert.Equal(3, frames.Count);
+            Assert.Equal(cap == 5 ? 1 : 3, new HashSet<int>(frames).Count);   // one bundle a frame at cap 1
+        }
+    }
+
+    [Fact]
+    public void LoaderGivesClones()
+    {
+        Boot();
+        var clone = AssetBundleLoader.Down("ui/panel", typeof(GameObject), true) as GameObject;
+        Assert.NotSame(ResourceMgr.LoadImme("ui/panel", "", typeof(GameObject)), clone);
+        Assert.NotNull(GameObject.Find(clone.name));
+        Assert.Null(AssetBundleLoader.Down("ui/none", typeof(GameObject)));
+
+    }
+
+    [Fact]
+    public void ResourcesLoadsThroughTheCacheAndTheAsyncQueue()
+    {
+        Directory.CreateDirectory(Path.Combine(data, "Resources", "Prefab"));
+        File.WriteAllText(Path.Combine(data, "Resources", "Prefab", "Hero.prefab"), "");
+        File.WriteAllText(Path.Combine(data, "Resources", "Prefab", "Enemy.prefab"), "");
+        Boot();
+        UnityEngine.Object hero = ResourcesLoad.Load("Prefab/Hero");
+        Assert.Same(hero, ResourcesLoad.Load("Prefab/Hero"));
+        Assert.Equal("Hero(Clone)", ResourcesLoad.Load("Prefab/Hero", true).name);
+
+        var loader = new GameObject("Loader").AddComponent<ResourcesLoadAsync>();
+        loader.DoLoad("Prefab/Enemy", Record, "enemy", true);
+        loader.DoLoad("Prefab/None", Record, "none", false);
+        Engine.Frame();
+        Assert.Empty(got);
+        Engine.RunFrames(3);
+        Assert.Equal(new[] { "enemy:Enemy(Clone)", "none:" }, got);
+        Assert.True(ResourcesLoad.IsInCache("Prefab/Enemy"));
+    }
+
+    [Fact]
+    public void PreloadWaitsForTheQueueThenKeepsItsBundles()
+    {
+        Boot();
+        ResourceMgr.Load("ui/list", "list", typeof(GameObject), Record, "list");
+        uPreLoadAsset.AddPreLoadAssetFileName("ui/panel");
+        int queued = rm.taskCount;
+        uPreLoadAsset.StartPreLoadAssets();
+        Assert.Equal(queued, rm.taskCount);                   // the preload waits for these
+        Engine.RunFrames(20);
+        Assert.Equal(0, rm.taskCount);
+        Assert.NotNull(rm.GetCacheObject("ui/panel", ""));
+        Assert.True(Loaded("ui/panel", "art/common"));         // the save list keeps them and their deps
+        Assert.False(rm.IsExist("ui/list"));
+        uPreLoadAsset.ClearAssetFileList();
+        rm.UnloadAll(true);
+        Assert.False(rm.IsExist("ui/panel") || rm.IsExist("art/common"));
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using ChannelSDK;
+using UnityEngine;
+using Xunit;
+
+// J31: SDKInterface's platform dispatch to the bridges over the channel SDK stand-in, the HTTP log
+// queue, the SDK -> Lua callbacks.
+public class SdkTests
+{
+    public SdkTests() { Engine.Reset(); ChannelService.Calls.Clear(); }
+
+    static SDKInterface Sdk(RuntimePlatform platform)
+    {
+        Application.platform = platform;
+        return new GameObject("SDK").AddComponent<SDKInterface>();
+    }
+
+    [Fact]
+    public void EachPlatformReachesItsBridgeAndGetsTheServiceAnswer()
+    {
+        foreach (RuntimePlatform p in new[] { RuntimePlatform.Android, RuntimePlatform.IPhonePlayer })
+        {
+            Engine.Reset();
+            ChannelService.Calls.Clear();
+            Sdk(p);
+            SDKInterface.doLogin("{\"u\":1}");
+            SDKInterface.Purchase("{\"order\":7}", "{}");
+            SDKInterface.PurchaseVerify();
+            Assert.Equal("", SDKInterface.GetUserAccount());
+            Assert.Equal(ChannelService.Unpaid, SDKInterface.showmeyourmoney());
+            Assert.Equal(ChannelService.Unpaid, SDKInterface.whoisyourdaddy());
+            Assert.Equal("local", SDKInterface.GetLoginChannel());
+            Assert.False(SDKInterface.shareSendPhoto("{}"));
+            Assert.False(SDKInterface.registNotification("{}"));
+            SDKInterface.SetScreenBrightness(80);
+            Assert.Equal(80, SDKInterface.GetScreenBrightness());
+            SDKInterface.Copy2Clipboard("code 42");
+            Assert.Equal("code 42", SDKInterface.getClipboardText());
+            Assert.InRange(SDKInterface.GetDeviceBattery(), 0, 100);
+            Assert.Equal(Environment.MachineName, SDKInterface.GetDeviceInfo("name"));
+            Assert.Equal("1280*720", SDKInterface.GetDeviceInfo("screen"));
+            Assert.Equal("", SDKInterface.GetDeviceInfo("imei"));
+            Assert.Equal(new[] { "Init Android", "Init iOS", "Login {\"u\":1}", "Purchase {\"order\":7}, {}", "PurchaseVerify" },
+                ChannelService.Calls.GetRange(0, 5));
+        }
+        Assert.True(SDKInterface.GetUsedMemory() > 0);
+
+        // iOS has no direct call: the role data goes out as advanceFeatures JSON.
+        SDKInterface.SubmitUserInfoData("{\"role\":\"r1\"}", true);
+        Assert.Equal("AdvanceFeatures {\"domain\":\"game\",\"feature\":\"submit_user_info\",\"roleInfoJson\":\"{\\\"role\\\":\\\"r1\\\"}\",\"bcreate\":true}",
+            ChannelService.Calls[ChannelService.Calls.Count - 1]);
+
+        // The Windows editor answers from WinInterface and copies through the editor clipboard.
+        Engine.Reset();
+        ChannelService.Calls.Clear();
+        Sdk(RuntimePlatform.WindowsEditor);
+        Assert.Equal(WinInterface.Instance.loginChannel, SDKInterface.GetLoginChannel());
+        Assert.Equal(WinInterface.Instance.GetDeviceInfo("did"), SDKInterface.GetDeviceInfo("did"));
+        SDKInterface.Copy2Clipboard("from editor");
+        Assert.Equal("from editor", GUIUtility.systemCopyBuffer);
+        Assert.Equal("from editor", SDKInterface.getClipboardText());
+        SDKInterface.Purchase("{}", "{}");
+        Assert.Equal(new[] { "Init Android", "Init iOS" }, ChannelService.Calls);
+    }
+
+    [Fact]
+    public void LogQueueSendsInOrderAndDropsPastTheLimitAfterAFailure()
+    {
+        var hits = new List<string>();
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        var http = new HttpListener();
+        string root = "http://127.0.0.1:" + port + "/";
+        http.Prefixes.Add(root);
+        http.Start();
+        new Thread(() =>
+        {
+            while (http.IsListening)
+            {
+                HttpListenerContext ctx;
+                try { ctx = http.GetContext(); } catch (Exception) { return; }
+                lock (hits) hits.Add(ctx.Request.RawUrl);
+                ctx.Response.StatusCode = ctx.Request.RawUrl.StartsWith("/fail") ? 500 : 200;
+                ctx.Response.Close();
+            }
+        }) { IsBackground = true }.Start();
+        try
+        {
+            SDKInterface sdk = Sdk(RuntimePlatform.Android);
+            sdk.SetLogURL(root + "log?");
+            sdk.SetLogLimit(2);
+            SDKInterface.AddHttpLog(root + "ok?e=1");
+            sdk.SendHttpLog(root + "fail?e=2");
+            sdk.StartSendLog(0f, 0.1f);
+            Func<Func<List<string>, bool>, bool> until = cond =>
+            {
+                for (int i = 0; i < 500; i++)
+                {
+                    lock (hits) if (cond(hits)) return true;
+                    Engine.Frame();
+                    Thread.Sleep(5);
+                }
+                return false;
+            };
+            // A failed entry stays at the head and is sent again while the queue is within the limit.
+            Assert.True(until(h => h.FindAll(u => u == "/fail?e=2&lid=2").Count >= 2));
+            sdk.SendHttpLog(root + "fail?e=3");
+            sdk.SendHttpLog(root + "fail?e=4");
+            // Past the limit, the next failure replaces the queue with one summary entry.
+            Assert.True(until(h => h.Exists(u => u.StartsWith("/log?rm&n="))));
+            Engine.RunFrames(20);
+            lock (hits)
+            {
+                Assert.Equal("/ok?e=1&lid=1", hits[0]);
+                string summary = hits.Find(u => u.StartsWith("/log?rm&n="));
+                Assert.EndsWith("&count=3&lid=5", summary);
+                Assert.DoesNotContain(hits, u => u.Contains("lid=3") || u.Contains("lid=4"));
+                Assert.Single(hits, u => u.StartsWith("/log?"));
+            }
+        }
+        finally { http.Stop(); }
+    }
+}
