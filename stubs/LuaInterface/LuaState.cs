@@ -172,6 +172,27 @@ core.classmeta = {
             PushCSFunction(EventSub); RawSetField(-2, "__sub");
             lua.Pop(1);
             ClassRef(typeof(object));
+            PushCSFunction(Print);
+            lua.SetGlobal("print");
+        }
+
+        // print goes to Debugger.Log (the .NET console), in order with the C# logs.
+        static int Print(IntPtr L)
+        {
+            Lua l = Lua.FromIntPtr(L);
+            int n = l.GetTop();
+            StringBuilder sb = new StringBuilder();
+            l.GetGlobal("tostring");
+            for (int i = 1; i <= n; i++)
+            {
+                l.PushCopy(-1);
+                l.PushCopy(i);
+                if (l.PCall(1, 1, 0) != LuaStatus.OK) throw new LuaException(ToLua.ToStr(l, -1));
+                sb.Append(i > 1 ? "\t" : "").Append(ToLua.ToStr(l, -1));
+                l.Pop(1);
+            }
+            Debugger.Log(sb.ToString());
+            return 0;
         }
 
         /// <summary>The LuaState that owns L (any of its threads).</summary>
