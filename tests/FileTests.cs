@@ -12,7 +12,7 @@ static class TestBoot
 {
     public const string MainLua = "HelperFunc = {}\nfunction HelperFunc.PlayUISound(id) sound = id end\n"
         + "function Get(name) return _G[name] end\nfunction Bump() bumps = (bumps or 0) + 1 return bumps end\n"
-        + "function Cb(name) return function(arg) _G[name] = arg or true end end\n";
+        + "function Cb(name) return function(arg) _G[name] = arg or true end end\nfunction Keep(o) kept = o end\n";
 
     /// <summary>data/StreamingAssets with buildid "b7" and the main script; data/persistent writable.</summary>
     public static string NewData()
@@ -80,6 +80,27 @@ public class FileTests : IDisposable
         Assert.False(fu.isFileExist("none.txt"));
         Assert.True(fu.isAseetbundleFileExist("a.txt"));
         Assert.Null(fu.getFileData("none.txt"));
+    }
+
+    [Fact]
+    public void TheArchiveAnswersBeforeTheFilesSyncAndAsync()
+    {
+        using (ZipArchive z = ZipFile.Open(TestBoot.Sa(data, "res.evp"), ZipArchiveMode.Create))
+        using (StreamWriter w = new StreamWriter(z.CreateEntry("ui/a.txt").Open())) w.Write("archive");
+        Directory.CreateDirectory(TestBoot.Sa(data, "ui"));
+        File.WriteAllText(TestBoot.Sa(data, "ui/a.txt"), "disk");
+        File.WriteAllText(TestBoot.Sa(data, "ui/b.txt"), "disk b");
+        TestBoot.Boot(data);
+        FileUtils fu = FileUtils.Instance;
+        Assert.Equal("archive", fu.getStringFromFile("UI/A.txt"));
+        Assert.Equal("./ui/a.txt", fu.fullPathForFilename("./ui/a.txt"));
+        Assert.True(fu.isFileExist("./UI/a.txt"));
+        Assert.Equal("disk b", fu.getStringFromFile("ui/b.txt"));
+        string got = null;
+        Assert.True(fu.getFileDataAsyn("ui/a.txt", (b, name, arg) => got = Encoding.UTF8.GetString(b)));
+        Assert.Equal("archive", got);
+        Assert.True(fu.getFileDataAsyn("ui/b.txt", (b, name, arg) => got = Encoding.UTF8.GetString(b)));
+        Assert.Equal("disk b", got);
     }
 
     [Fact]

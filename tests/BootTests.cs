@@ -1,0 +1,300 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using LuaInterface;
+using Peldedor;
+using UnityEngine;
+using Xunit;
+
+public class BootTests : IDisposable
+{
+    readonly string data = TestBoot.NewData();
+
+    public BootTests() { TestBoot.Fresh(); }
+
+    public void Dispose()
+    {
+        TestBoot.Fresh();
+        Directory.Delete(data, true);
+    }
+
+    static LuaManager_ev Lua { get { return GameFacade.Instance.GetLuaManager_ev(); } }
+    static object Get(string name) { return Lua.CallFunction("Get", name)[0]; }
+    static LuaFunction Cb(string name) { return (LuaFunction)Lua.CallFunction("Cb", name)[0]; }
+    static int Bump() { return Convert.ToInt32(Lua.CallFunction("Bump")[0]); }
+    string Sa(string name) { return TestBoot.Sa(data, name); }
+
+    static void FramesUntil(Func<bool> done, int seconds = 10)
+    {
+        Stopwatch w = Stopwatch.StartNew();
+        while (!done() && w.Elapsed.TotalSeconds < seconds) { Engine.Frame(); Thread.Sleep(5); }
+    }
+
+    static void MakeZip(string path, string entry, string text)
+    {
+        using (ZipArchive z = ZipFile.Open(path, ZipArchiveMode.Create))
+        using (StreamWriter w = new StreamWriter(z.CreateEntry(entry).Open())) w.Write(text);
+    }
+
+    [Fact]
+    public void BootSetsUpTheFilesShowsTheLogoStartsLuaAndTicksEachFrame()
+    {
+        File.WriteAllText(Sa("assetbundle"), "asset AssetBundleManifest\n");
+        Directory.CreateDirectory(Sa("prefab/ui/loading"));
+        File.WriteAllText(Sa("prefab/ui/loading/logo"), "asset logo\n");
+        GameWorld gw = TestBoot.Boot(data);
+
+        string patch = Application.persistentDataPath + "/fenlavio/b7/";
+        Assert.Same(gw, GameWorld.Instance);
+        Assert.Equal(patch, gw.PACTH_DIRECTORY);
+        Assert.True(Directory.Exists(patch));
+        Assert.Equal(new[] { patch, Application.streamingAssetsPath + "/" }, FileUtils.Instance.getSearchPaths());
+        Assert.NotNull(GameObject.Find("UI/Canvas/logo"));
+        Assert.NotNull(GameFacade.Instance.GetManager<GameObjectManager>("GameObjectManager"));
+        Assert.NotNull(GameFacade.Instance.GetManager<GameManager_ev>("GameManager_ev"));
+        Assert.Equal(1, Bump());                                   // the main script ran
+        Assert.False(GameWorld.EvpIsBeInit);                       // no res.evp shipped
+
+        float wind = GrassSystem.GetInstance().windTime;
+        gw.ViewCull = 1;
+        gw.mainCamera.transform.position = new Vector3(1, 2, 3);
+        Engine.Frame();
+        Assert.Equal(wind + 0.02f, GrassSystem.GetInstance().windTime, 4);
+        Assert.Equal(new Vector3(1, 2, 3), ViewCullSystem.GetInstance().viewPos);
+        Assert.Equal(60f + 120f, ViewCullSystem.GetInstance().viewAngle);
+    }
+
+    [Fact]
+    public void TheArchiveIsReadFirstUnlessTheKillSwitchFileIsThere()
+    {
+        MakeZip(Sa("res.evp"), "main.lua", TestBoot.MainLua + "fromArchive = true\n");
+        TestBoot.Boot(data);
+        Assert.True(GameWorld.EvpIsBeInit);
+        Assert.Equal(true, Get("fromArchive"));
+
+        TestBoot.Fresh();
+        Directory.CreateDirectory(Path.Combine(data, "persistent"));
+        File.WriteAllText(Path.Combine(data, "persistent", "noevpLFPh0XuVmSQiXixkYeoO.txt"), "");
+        TestBoot.Boot(data);
+        Assert.True(FileUtils.Instance.gmSkipEvp);
+        Assert.Null(Get("fromArchive"));
+    }
+
+    [Fact]
+    public void RestartRunsTheRestartChainOnce()
+    {
+        GameWorld gw = TestBoot.Boot(data);
+        File.WriteAllText(Sa("a.txt"), "root");
+        Assert.Equal("root", FileUtils.Instance.getStringFromFile("a.txt"));
+        File.WriteAllText(gw.PACTH_DIRECTORY + "a.txt", "patch");
+        Bump();
+        LanMgr.language = "en";
+        GameObject made = new GameObject("made");
+        ObjectFactory.Instance.objects.Add(made);
+        ViewCullSystem.GetInstance().elements.Add(made);
+        ObjectCullSystem.GetInstance().elements.Add(made);
+
+        gw.isRestart = true;
+        Engine.Frame();
+        Assert.False(gw.isRestart);
+        Assert.Equal(1, Bump());                                   // a fresh Lua state ran the main script
+        Assert.Equal("patch", FileUtils.Instance.getStringFromFile("a.txt"));
+        Assert.Null(LanMgr.language);
+        Assert.True(made == null);
+        Assert.Empty(ViewCullSystem.GetInstance().elements);
+        Assert.Empty(ObjectCullSystem.GetInstance().elements);
+        Assert.Equal(0f, GrassSystem.GetInstance().windTime);
+        Engine.Frame();
+        Assert.Equal(2, Bump());                                   // and only once
+    }
+
+    // <data>/t11_Data/StreamingAssets/noevp/copyFile.exe: a script recording its argument in "started".
+    string WindowsPlayer()
+    {
+        string sa = Path.Combine(data, "t11_Data", "StreamingAssets");
+        string noevp = Path.Combine(sa, "noevp");
+        Directory.CreateDirectory(noevp);
+        string exe = Path.Combine(noevp, "copyFile.exe");
+        File.WriteAllText(exe, "#!/bin/sh\necho \"$1\" >> \"$(dirname \"$0\")/started\"\n");
+        File.SetUnixFileMode(exe, (UnixFileMode)0x1ED);
+        Application.platform = RuntimePlatform.WindowsPlayer;
+        Application.dataPath = Path.Combine(data, "t11_Data");
+        Application.streamingAssetsPath = sa;
+        return noevp;
+    }
+
+    static string[] WaitLines(string file, int n)
+    {
+        for (int i = 0; i < 200 && (!File.Exists(file) || File.ReadAllLines(file).Length < n); i++) Thread.Sleep(25);
+        return File.ReadAllLines(file);
+    }
+
+    [Fact]
+    public void OnTheWindowsPlayerARestartStartsCopyFileWithTheGamePid()
+    {
+        GameWorld gw = TestBoot.Boot(data);
+        Bump();
+        string noevp = WindowsPlayer();
+        gw.isRestart = true;
+        Engine.Frame();
+        Assert.False(gw.isRestart);
+        Assert.Equal(new[] { Environment.ProcessId.ToString() }, WaitLines(Path.Combine(noevp, "started"), 1));
+        Assert.Equal(2, Bump());                                   // no Lua restart
+    }
+
+    [Fact]
+    public void AnUnfinishedPatchIsRetriedThreeTimesThenTheTipShows()
+    {
+        string noevp = WindowsPlayer();
+        Directory.CreateDirectory(Path.Combine(data, "t11_Data", "StreamingAssets", "noevp_pc", "sub"));
+        StringWriter err = new StringWriter();
+        TextWriter old = Console.Error;
+        Console.SetError(err);
+        try
+        {
+            for (int i = 1; i <= 4; i++)
+            {
+                new GameObject("start" + i).AddComponent<GameWorld>();
+                Assert.Equal(Math.Min(i, 3).ToString(), File.ReadAllLines(Path.Combine(noevp, "copyTimes"))[1]);
+                Assert.Equal(i == 4, err.ToString().Contains("Update failed"));
+                if (i == 1) Thread.Sleep(1100);                    // the window counts whole seconds
+            }
+        }
+        finally { Console.SetError(old); }
+        Assert.Equal(3, WaitLines(Path.Combine(noevp, "started"), 3).Length);
+    }
+
+    [Fact]
+    public void ScriptServicesAnswerTheScripts()
+    {
+        GameWorld gw = TestBoot.Boot(data);
+        GameWorld.SetCustomData("k", "v");
+        Assert.Equal("v", GameWorld.GetCustomData("k"));
+        GameWorld.SetCustomData("k", "nil");
+        Assert.Null(GameWorld.GetCustomData("k"));
+
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        gw.startTcpConnect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, 5, Cb("tcpOk"), Cb("tcpFail"));
+        FramesUntil(() => Get("tcpOk") != null);
+        listener.Stop();
+        Assert.Equal(true, Get("tcpOk"));
+
+        using (HttpServer http = new HttpServer())
+        {
+            gw.getHttpMessage(http.Url + "hello", Cb("got"), Cb("getFail"));
+            gw.postHttpMessage(http.Url + "echo", "body", Cb("posted"), Cb("postFail"));
+            FramesUntil(() => Get("got") != null && Get("posted") != null);
+            Assert.Equal("hello", Get("got"));
+            Assert.Equal("body", Get("posted"));
+        }
+
+        int refs;
+        GameWorld.CheckObject(gw, out refs);
+        Assert.Equal(0, refs);
+        Lua.CallFunction("Keep", gw);
+        GameWorld.CheckObject(gw, out refs);
+        Assert.Equal(1, refs);
+
+        StringWriter output = new StringWriter();
+        TextWriter stdout = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            Peldedor.PlayerPrefs.SetString("USERDATA", "{\"version\":\"b6\"}");
+            gw.CheckBigVersion();
+            GameWorld.DebugLogToggle(false);
+            UnityEngine.Debug.Log("hidden");
+            GameWorld.DebugLogToggle(true);
+        }
+        finally { Console.SetOut(stdout); }
+        Assert.Contains("local version: b6 file version: b7", output.ToString());
+        Assert.DoesNotContain("hidden", output.ToString());
+
+        gw.cleanPackDirectory();
+        Assert.False(Directory.Exists(Application.persistentDataPath + "/fenlavio"));
+    }
+
+    [Fact]
+    public void FailedProbesAndRequestsReachTheFailureCallbacks()
+    {
+        GameWorld gw = TestBoot.Boot(data);
+        TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+        closed.Start();
+        int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+        closed.Stop();
+        gw.startTcpConnect("127.0.0.1", port, 5, Cb("tcpOk"), Cb("tcpFail"));
+        using (HttpServer http = new HttpServer())
+        {
+            gw.getHttpMessage(http.Url + "missing", Cb("got"), Cb("getFail"));
+            gw.postHttpMessage(http.Url + "echo", "", Cb("posted"), Cb("postFail"));
+            FramesUntil(() => Get("tcpFail") != null && Get("getFail") != null);
+            Assert.Equal("404 Not Found", Get("getFail"));
+            Assert.Equal(1, http.Requests);                        // the empty body sent nothing
+            GameWorld.wwwTimeOutInterval = 0.3f;
+            try
+            {
+                gw.getHttpMessage(http.Url + "slow", Cb("slowOk"), Cb("slowFail"));
+                FramesUntil(() => Get("slowFail") != null);
+            }
+            finally { GameWorld.wwwTimeOutInterval = 15f; }
+        }
+        Assert.Equal(true, Get("tcpFail"));
+        Assert.Equal("Error! Http time out!", Get("slowFail"));
+        Assert.Null(Get("tcpOk") ?? Get("got") ?? Get("posted") ?? Get("postFail") ?? Get("slowOk"));
+    }
+
+    [Fact]
+    public void PlayUISoundAsksTheScriptsToPlayItsSound()
+    {
+        TestBoot.Boot(data);
+        PlayUISound sound = new GameObject("button").AddComponent<PlayUISound>();
+        sound.id = 7;
+        Engine.Frame();
+        Assert.Equal(7, Convert.ToInt32(Get("sound")));
+    }
+}
+
+/// <summary>A local HTTP server on 127.0.0.1: /hello answers "hello", /echo the body, /slow never, others 404.</summary>
+sealed class HttpServer : IDisposable
+{
+    readonly HttpListener listener = new HttpListener();
+    public readonly string Url;
+    public int Requests;
+
+    public HttpServer()
+    {
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        Url = "http://127.0.0.1:" + port + "/";
+        listener.Prefixes.Add(Url);
+        listener.Start();
+        new Thread(Serve) { IsBackground = true }.Start();
+    }
+
+    void Serve()
+    {
+        while (listener.IsListening)
+        {
+            HttpListenerContext c;
+            try { c = listener.GetContext(); } catch { return; }
+            Interlocked.Increment(ref Requests);
+            string path = c.Request.Url.AbsolutePath;
+            if (path == "/slow") continue;
+            string body = path == "/hello" ? "hello" : path == "/echo" ? new StreamReader(c.Request.InputStream).ReadToEnd() : null;
+            if (body == null) c.Response.StatusCode = 404;
+            byte[] b = Encoding.UTF8.GetBytes(body ?? "missing");
+            c.Response.OutputStream.Write(b, 0, b.Length);
+            c.Response.Close();
+        }
+    }
+
+    public void Dispose() { listener.Close(); }
+}
