@@ -1,4 +1,4 @@
-// Stand-in for the engine's nested delegate types that DelegateFactory registers (Camera, Application, AudioClip, RectTransform, Canvas, InputField), LogType and RectOffset (a DOTween getter/setter type).
+// Stand-in for the engine's nested delegate types that DelegateFactory registers (Camera, Application, AudioClip, RectTransform, Canvas, InputField), LogType, RectOffset and UI.ILayoutElement (types only DelegateFactory names so far).
 namespace UnityEngine
 {
     public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
@@ -35,6 +35,8 @@ namespace UnityEngine
 
 namespace UnityEngine.UI
 {
+    public partial interface ILayoutElement { }
+
     public partial class InputField
     {
         public delegate char OnValidateInput(string text, int charIndex, char addedChar);
