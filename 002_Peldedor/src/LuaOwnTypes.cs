@@ -34,6 +34,7 @@ namespace Peldedor
     public partial class GameConst { }
     public partial class LuaHelper { }
     public partial class LuaBehaviour : UnityEngine.MonoBehaviour { }
+    public partial class EventTriggerListener : UnityEngine.EventSystems.EventTrigger { }
     public partial class XXTEA_CSharp { }
     public partial class SpriteAnimation : UnityEngine.MonoBehaviour { }
     public partial class AutoPlaySequence : UnityEngine.MonoBehaviour { }

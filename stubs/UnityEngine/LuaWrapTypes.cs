@@ -62,6 +62,30 @@ namespace UnityEngine
     public partial class Rigidbody : Component { }
 }
 
+namespace UnityEngine.UI
+{
+    public partial class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
+    public partial class GridLayoutGroup : LayoutGroup { }
+    public partial class Outline : Shadow { }
+    public partial class Image : MaskableGraphic { }
+    public partial class RawImage : MaskableGraphic { }
+    public partial class Slider : Selectable { }
+    public partial class Toggle : Selectable { }
+    public partial class InputField : Selectable { }
+    public partial class LayoutElement : UnityEngine.EventSystems.UIBehaviour { }
+    public static partial class LayoutUtility { }
+    public partial class LayoutRebuilder { }
+    public partial class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
+    public abstract partial class HorizontalOrVerticalLayoutGroup : LayoutGroup { }
+    public abstract partial class LayoutGroup : UnityEngine.EventSystems.UIBehaviour { }
+    public partial class Toggle { public partial class ToggleEvent : UnityEngine.Events.UnityEvent<bool> { } }
+    public partial class Toggle { public enum ToggleTransition { None = 0, Fade = 1 } }
+    public partial class InputField { public partial class OnChangeEvent : UnityEngine.Events.UnityEvent<string> { } }
+    public partial class InputField { public partial class SubmitEvent : UnityEngine.Events.UnityEvent<string> { } }
+    public partial class InputField { public enum ContentType { Standard = 0, Autocorrected, IntegerNumber, DecimalNumber, Alphanumeric, Name, EmailAddress, Password, Pin, Custom } }
+    public partial class InputField { public enum LineType { SingleLine = 0, MultiLineSubmit, MultiLineNewline } }
+}
+
 namespace UnityEngine.SceneManagement
 {
     public partial class SceneManager { }
@@ -71,6 +95,16 @@ namespace UnityEngine.SceneManagement
 namespace UnityEngine.Rendering
 {
     public enum GraphicsDeviceType { OpenGL2 = 0, Direct3D9 = 1, Direct3D11 = 2, PlayStation3 = 3, Null = 4, Xbox360 = 6, OpenGLES2 = 8, OpenGLES3 = 11, PlayStationVita = 12, PlayStation4 = 13, XboxOne = 14, PlayStationMobile = 15, Metal = 16, OpenGLCore = 17, Direct3D12 = 18, N3DS = 19, Vulkan = 21 }
+}
+
+namespace UnityEngine.EventSystems
+{
+    public partial struct RaycastResult { }
+    public partial class BaseEventData : AbstractEventData { }
+    public partial class AxisEventData : BaseEventData { public AxisEventData(EventSystem eventSystem) : base(eventSystem) { } }
+    public enum EventTriggerType { PointerEnter = 0, PointerExit, PointerDown, PointerUp, PointerClick, Drag, Drop, Scroll, UpdateSelected, Select, Deselect, Move, InitializePotentialDrag, BeginDrag, EndDrag, Submit, Cancel }
+    public abstract partial class AbstractEventData { }
+    public partial class EventTrigger : UnityEngine.MonoBehaviour { }
 }
 
 namespace UnityEngine.Experimental.Director
