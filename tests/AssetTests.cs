@@ -148,13 +148,21 @@ public class AssetTests : IDisposable
     }
 
     [Fact]
-    public void LoaderGivesClones()
+    public void LoaderGivesClonesAndCallsLuaBack()
     {
         Boot();
         var clone = AssetBundleLoader.Down("ui/panel", typeof(GameObject), true) as GameObject;
         Assert.NotSame(ResourceMgr.LoadImme("ui/panel", "", typeof(GameObject)), clone);
         Assert.NotNull(GameObject.Find(clone.name));
         Assert.Null(AssetBundleLoader.Down("ui/none", typeof(GameObject)));
+
+        var lua = new LuaState();
+        lua.DoString("function loaded(res, arg) name = res.name; tag = arg end");
+        AssetBundleLoader.LuaLoad("ui/list", "row", typeof(GameObject), lua.GetFunction("loaded"), "t1");
+        Engine.RunFrames(4);
+        Assert.Equal("row", lua["name"]);
+        Assert.Equal("t1", lua["tag"]);
+        lua.Dispose();
 
     }
 

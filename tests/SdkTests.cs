@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using ChannelSDK;
+using LuaInterface;
 using UnityEngine;
 using Xunit;
 
@@ -125,5 +126,29 @@ public class SdkTests
             }
         }
         finally { http.Stop(); }
+    }
+
+    [Fact]
+    public void SdkCallbacksReachTheirLuaFunction()
+    {
+        SDKInterface sdk = Sdk(RuntimePlatform.Android);
+        var lua = new LuaState();
+        try
+        {
+            lua.DoString("function onLogin(s) login = s end function other(s) login = 'other' end");
+            Func<string, SDKInterface.EventCallBack> fn = name =>
+                (SDKInterface.EventCallBack)DelegateFactory.CreateDelegate(typeof(SDKInterface.EventCallBack), lua.GetFunction(name));
+            Assert.True(sdk.AddLuaCallBack("onLogin", fn("onLogin")));
+            Assert.False(sdk.AddLuaCallBack("onLogin", fn("other")));   // the first registration stays
+            sdk.CallluaCallBack("onLogin|uid=1|ok");
+            Assert.Equal("uid=1|ok", lua["login"]);
+            sdk.RemoveLuaCallBack("onLogin");
+            sdk.CallluaCallBack("onLogin|removed");
+            Assert.True(sdk.AddLuaCallBack("onLogin", fn("other")));
+            sdk.ClearAll();
+            sdk.CallluaCallBack("onLogin|cleared");
+            Assert.Equal("uid=1|ok", lua["login"]);
+        }
+        finally { lua.Dispose(); }
     }
 }
