@@ -86,12 +86,26 @@ namespace LuaInterface
                 int first = instance ? 2 : 1;
                 ParameterInfo[] ps = m.GetParameters();
                 int given = n - first + 1;
-                if (given > ps.Length || (given < ps.Length && !ps[given].HasDefaultValue)) continue;
+                // A params array last takes the remaining arguments.
+                bool rest = ps.Length > 0 && ps[ps.Length - 1].IsDefined(typeof(ParamArrayAttribute), false);
+                int fixedCount = rest ? ps.Length - 1 : ps.Length;
+                if ((!rest && given > ps.Length) || (given < fixedCount && !ps[given].HasDefaultValue)) continue;
                 bool fits = true;
-                for (int i = 0; i < given && fits; i++) fits = !ps[i].ParameterType.IsByRef && ToLua.CheckType(L, ps[i].ParameterType, first + i);
+                for (int i = 0; i < given && fits; i++)
+                {
+                    Type pt = i < fixedCount ? ps[i].ParameterType : ps[fixedCount].ParameterType.GetElementType();
+                    fits = !pt.IsByRef && ToLua.CheckType(L, pt, first + i);
+                }
                 if (!fits) continue;
                 object[] args = new object[ps.Length];
-                for (int i = 0; i < ps.Length; i++) args[i] = i < given ? ToLua.CheckValue(L, first + i, ps[i].ParameterType) : ps[i].DefaultValue;
+                for (int i = 0; i < fixedCount; i++) args[i] = i < given ? ToLua.CheckValue(L, first + i, ps[i].ParameterType) : ps[i].DefaultValue;
+                if (rest)
+                {
+                    Type et = ps[fixedCount].ParameterType.GetElementType();
+                    Array a = Array.CreateInstance(et, Math.Max(0, given - fixedCount));
+                    for (int i = 0; i < a.Length; i++) a.SetValue(ToLua.CheckValue(L, first + fixedCount + i, et), i);
+                    args[fixedCount] = a;
+                }
                 object r = m is ConstructorInfo c ? c.Invoke(args) : m.Invoke(instance ? self : null, args);
                 if (m is MethodInfo mi && mi.ReturnType == typeof(void)) return 0;
                 ToLua.Push(L, r);
