@@ -60,4 +60,22 @@ public static partial class Common
         trans.GetComponent<RectTransform>().GetWorldCorners(corners);
         return corners;
     }
+
+    /// <summary>The bytes of a text file as text (UTF-8), kept verbatim.</summary>
+    public static string ByteToString(byte[] bytes)
+    {
+        return System.Text.Encoding.UTF8.GetString(bytes);
+    }
+
+    /// <summary>Logs an error when the condition fails; the caller goes on.</summary>
+    public static void Assert(bool condition)
+    {
+        UnityEngine.Debug.Assert(condition);
+    }
+
+    /// <summary>Logs the message in colour.</summary>
+    public static void PrintColor(string message)
+    {
+        Debug.Log("<color=#00ff00ff>" + message + "</color>");
+    }
 }

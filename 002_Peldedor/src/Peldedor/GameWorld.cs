@@ -352,6 +352,7 @@ namespace Peldedor
             }
 
             instance = this;
+            EvpIsBeInit = LuaDLL.ev_EVP_Open(GetDefaultEvpFilePath());
         
             FileUtils fu = FileUtils.Instance;
             string buildid = fu.getStringFromFile("buildid");
@@ -470,6 +471,7 @@ namespace Peldedor
             {
                 // The Windows player always starts windowed at 1136x640.
                 UnityEngine.Screen.SetResolution(1136, 640, false);
+                CheckUpdateFiles();
             }
         }
 
