@@ -122,6 +122,8 @@ namespace LuaInterface
         public void Push(Delegate d) { ToLua.Push(L, (object)d); }
         public void Push(LuaBaseRef r) { ToLua.Push(L, (object)r); }
         public void Push(Type t) { ToLua.Push(L, (object)t); }
+        // Without it an engine object would take Push(bool) through its implicit bool conversion.
+        public void Push(UnityEngine.Object o) { ToLua.Push(L, (object)o); }
 
         // Results, read in order after PCall.
         public double CheckNumber() { return LuaDLL.luaL_checknumber(L, ++argPos); }
