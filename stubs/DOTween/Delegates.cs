@@ -1,4 +1,4 @@
-// Stand-in for DOTween's delegate types (DG.Tweening.TweenCallback, DG.Tweening.Core.DOGetter/DOSetter).
+// Stand-in for DOTween (DG.Tweening): its delegate types TweenCallback and Core.DOGetter/DOSetter.
 namespace DG.Tweening
 {
     public delegate void TweenCallback();
