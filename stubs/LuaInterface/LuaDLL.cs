@@ -9,18 +9,11 @@ namespace LuaInterface
     public static partial class LuaDLL
     {
         public static int lua_gettop(IntPtr L) { return Lua.FromIntPtr(L).GetTop(); }
-        public static void lua_settop(IntPtr L, int top) { Lua.FromIntPtr(L).SetTop(top); }
         public static int lua_isuserdata(IntPtr L, int idx) { return Lua.FromIntPtr(L).IsUserData(idx) ? 1 : 0; }
-        public static bool lua_isnil(IntPtr L, int idx) { return Lua.FromIntPtr(L).IsNil(idx); }
         public static double lua_tonumber(IntPtr L, int idx) { return Lua.FromIntPtr(L).ToNumber(idx); }
         public static bool lua_toboolean(IntPtr L, int idx) { return Lua.FromIntPtr(L).ToBoolean(idx); }
-        public static string lua_tostring(IntPtr L, int idx) { return ToLua.ToStr(Lua.FromIntPtr(L), idx); }
         public static void lua_pushlightuserdata(IntPtr L, IntPtr p) { Lua.FromIntPtr(L).PushLightUserData(p); }
         public static void lua_pushinteger(IntPtr L, long n) { Lua.FromIntPtr(L).PushInteger(n); }
-        public static void lua_pushnumber(IntPtr L, double n) { Lua.FromIntPtr(L).PushNumber(n); }
-        public static void lua_pushboolean(IntPtr L, bool b) { Lua.FromIntPtr(L).PushBoolean(b); }
-        public static void lua_pushstring(IntPtr L, string s) { ToLua.PushStr(Lua.FromIntPtr(L), s); }
-        public static void lua_pushnil(IntPtr L) { Lua.FromIntPtr(L).PushNil(); }
 
         public static double luaL_checknumber(IntPtr L, int idx)
         {

@@ -16,8 +16,6 @@ namespace LuaInterface
         protected LuaBaseRef(int reference, LuaState state) { this.reference = reference; luaState = state; }
 
         public LuaState GetLuaState() { return luaState; }
-        public int GetReference() { return reference; }
-        public bool IsAlive { get { return count > 0; } }
         public void AddRef() { count++; }
 
         public virtual void Dispose()
@@ -127,10 +125,7 @@ namespace LuaInterface
         public double CheckNumber() { return LuaDLL.luaL_checknumber(L, ++argPos); }
         public bool CheckBoolean() { return LuaDLL.luaL_checkboolean(L, ++argPos); }
         public string CheckString() { return ToLua.CheckString(L, ++argPos); }
-        public object CheckVariant() { return ToLua.ToObject(L, ++argPos); }
         public object CheckObject(Type t) { return ToLua.CheckObject(L, ++argPos, t); }
-        public LuaFunction CheckLuaFunction() { return ToLua.CheckLuaFunction(L, ++argPos); }
-        public LuaTable CheckLuaTable() { return ToLua.CheckLuaTable(L, ++argPos); }
         public T CheckValue<T>() { return (T)ToLua.CheckValue(L, ++argPos, typeof(T)); }
     }
 

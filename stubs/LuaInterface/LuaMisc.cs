@@ -27,9 +27,6 @@ namespace LuaInterface
     {
         public static void Log(object msg) { Console.WriteLine(msg); }
         public static void Log(string fmt, params object[] args) { Console.WriteLine(args.Length == 0 ? fmt : string.Format(fmt, args)); }
-        public static void LogWarning(object msg) { Console.WriteLine("Warning: " + msg); }
-        public static void LogError(object msg) { Console.Error.WriteLine("Error: " + msg); }
-        public static void LogException(Exception e) { Console.Error.WriteLine(e); }
     }
 
     public enum EventOp { None = 0, Add = 1, Sub = 2 }

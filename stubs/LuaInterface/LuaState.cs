@@ -2,12 +2,13 @@
 //
 // How to use it (host side, e.g. LuaManager_ev):
 //   var lua = new LuaState();                 // opens the standard libraries
-//   lua.AddSearchPath(dir);                   // or set lua.Loader = name => bytes (name like "a/b.lua")
+//   lua.Loader = name => bytes;               // reads "main.lua", "a/b.lua" (else the name is a file path)
 //   LuaBinder.Bind(lua); DelegateFactory.Register();
-//   lua.DoFile("main.lua"); lua.DoString("x = 1"); lua.Require("a.b");
-//   LuaFunction f = lua.GetFunction("HelperFunc.PlayUISound"); f.Call(3); f.Dispose();   // or lua.Call("A.b", 3)
+//   lua.DoFile("main.lua"); lua.DoString("x = 1");   // scripts `require "a.b"` through Loader too
+//   LuaFunction f = lua.GetFunction("HelperFunc.PlayUISound"); f.Call(3); f.Dispose();
+//   lua["name"] / lua.GetTable("a.b") read globals; lua.GetObjectRefCount(obj) counts obj's userdata.
 //   lua.Collect() once a frame (releases DelayDispose'd references); lua.Dispose() at the end.
-// A Lua error in DoFile/DoString/Require/Call surfaces as LuaException. A C# function registered with
+// A Lua error in DoFile/DoString/LuaFunction.Call/PCall surfaces as LuaException. A C# function registered with
 // RegFunction/RegVar never lets an exception reach native code: the exception becomes a Lua error.
 //
 // Class tables: BeginClass(t, base) makes one Lua table per type; it is both the metatable of the type's
@@ -33,7 +34,7 @@ namespace LuaInterface
         public static MissingGet IndexHook;
         public static MissingSet NewIndexHook;
 
-        /// <summary>Reads a Lua file by name ("main.lua", "a/b.lua"); null when missing. Tried before the search paths.</summary>
+        /// <summary>Reads a Lua file by name ("main.lua", "a/b.lua"); null when missing. Else the name is read as a file path.</summary>
         public Func<string, byte[]> Loader;
 
         internal readonly Lua lua;
@@ -55,7 +56,6 @@ namespace LuaInterface
         internal readonly List<Type> classTypes = new List<Type>();
         readonly Dictionary<int, LuaBaseRef> refCache = new Dictionary<int, LuaBaseRef>();
         readonly List<LuaBaseRef> delayed = new List<LuaBaseRef>();
-        readonly List<string> searchPaths = new List<string>();
         readonly Stack<KeyValuePair<int, bool>> targets = new Stack<KeyValuePair<int, bool>>();
         internal int coreRef;
 
@@ -160,7 +160,7 @@ core.classmeta = {
             PushCSFunction(ObjectEquals); lua.SetField(-2, "eq");
             PushCSFunction(ToLua.op_ToString); lua.SetField(-2, "cstostring");
             lua.Pop(1);
-            // Loads required modules through Loader and the search paths (second in package.searchers).
+            // Loads required modules through Loader (second in package.searchers).
             lua.GetGlobal("table"); lua.GetField(-1, "insert"); lua.Remove(-2);
             lua.GetGlobal("package"); lua.GetField(-1, "searchers"); lua.Remove(-2);
             lua.PushInteger(2);
@@ -222,19 +222,12 @@ core.classmeta = {
 
         // ---- running Lua ----
 
-        public void AddSearchPath(string fullPath) { if (!searchPaths.Contains(fullPath)) searchPaths.Add(fullPath); }
-
-        /// <summary>Bytes of a Lua file: Loader first, then each search path, then the name as a path. Null when none has it.</summary>
-        public byte[] ReadFile(string fileName)
+        /// <summary>Bytes of a Lua file: Loader first, then the name as a path. Null when neither has it.</summary>
+        byte[] ReadFile(string fileName)
         {
             if (!fileName.EndsWith(".lua", StringComparison.Ordinal)) fileName += ".lua";
             byte[] b = Loader != null ? Loader(fileName) : null;
             if (b != null) return b;
-            foreach (string dir in searchPaths)
-            {
-                string p = Path.Combine(dir, fileName);
-                if (File.Exists(p)) return File.ReadAllBytes(p);
-            }
             return File.Exists(fileName) ? File.ReadAllBytes(fileName) : null;
         }
 
@@ -250,7 +243,7 @@ core.classmeta = {
             Run(b, "@" + fileName);
         }
 
-        public void Require(string name)
+        void Require(string name)
         {
             int top = lua.GetTop();
             PushTraceback();
@@ -276,14 +269,6 @@ core.classmeta = {
         }
 
         internal void PushTraceback() { PushCore(); lua.GetField(-1, "traceback"); lua.Remove(-2); }
-
-        /// <summary>Calls the global function at a dotted name ("HelperFunc.PlayUISound") with args; its results, or null.</summary>
-        public object[] Call(string funcName, params object[] args)
-        {
-            LuaFunction f = GetFunction(funcName);
-            if (f == null) throw new LuaException("Lua function " + funcName + " not exists");
-            try { return f.Call(args); } finally { f.Dispose(); }
-        }
 
         /// <summary>The function at a dotted global name, or null. Dispose it when done.</summary>
         public LuaFunction GetFunction(string name)
@@ -354,13 +339,6 @@ core.classmeta = {
         }
 
         public void DelayDispose(LuaBaseRef r) { if (r != null) delayed.Add(r); }
-
-        /// <summary>Empties the Lua stack, which should be empty between calls; logs when it was not.</summary>
-        public void CheckTop()
-        {
-            int n = lua.GetTop();
-            if (n != 0) { Debugger.LogWarning("Lua stack top is " + n); lua.SetTop(0); }
-        }
 
         // ---- references to Lua functions and tables ----
 
@@ -526,7 +504,7 @@ core.classmeta = {
             Lua l = Lua.FromIntPtr(L);
             string file = ToLua.ToStr(l, 1).Replace('.', '/') + ".lua";
             byte[] b = Get(L).ReadFile(file);
-            if (b == null) { ToLua.PushStr(l, "\n\tno file '" + file + "' through LuaState.Loader or search paths"); return 1; }
+            if (b == null) { ToLua.PushStr(l, "\n\tno file '" + file + "' through LuaState.Loader"); return 1; }
             if (l.LoadBuffer(b, "@" + file) != LuaStatus.OK) throw new LuaException(ToLua.ToStr(l, -1));
             ToLua.PushStr(l, file);
             return 2;
@@ -717,23 +695,6 @@ core.classmeta = {
         public int BeginEnum(Type t) { return BeginClass(t, null); }
 
         public void EndEnum() { PopTarget(); }
-
-        /// <summary>A static class with no type object: a class table named name in the open module.</summary>
-        public void BeginStaticLibs(string name)
-        {
-            PushTarget();
-            lua.NewTable();
-            lua.NewTable(); lua.SetField(-2, ".get");
-            lua.NewTable(); lua.SetField(-2, ".set");
-            PushCore(); lua.GetField(-1, "classmeta"); lua.Remove(-2); lua.SetMetaTable(-2);
-            lua.PushString(name);
-            lua.PushCopy(-2);
-            lua.RawSet(-4);
-            lua.Remove(-2);
-            PushTarget(lua.Ref(LuaRegistry.Index), true);
-        }
-
-        public void EndStaticLibs() { PopTarget(); }
 
         public void RegFunction(string name, LuaCSFunction func)
         {

@@ -67,10 +67,5 @@ namespace LuaInterface
         public void Push(Vector4 v) { ToLua.Push(luaState.L, v); }
         public void Push(Quaternion v) { ToLua.Push(luaState.L, v); }
         public void Push(Color v) { ToLua.Push(luaState.L, v); }
-        public Vector2 CheckVector2() { return CheckValue<Vector2>(); }
-        public Vector3 CheckVector3() { return CheckValue<Vector3>(); }
-        public Vector4 CheckVector4() { return CheckValue<Vector4>(); }
-        public Quaternion CheckQuaternion() { return CheckValue<Quaternion>(); }
-        public Color CheckColor() { return CheckValue<Color>(); }
     }
 }
