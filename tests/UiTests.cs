@@ -317,6 +317,6 @@ public class UiTests : IDisposable
         Assert.Equal("hello,hello", Calls());
         UnityEngine.Object.Destroy(hidden.gameObject);
         Engine.Frame();
-        Assert.False(fn.IsAlive);
+        Assert.Throws<LuaException>(() => fn.Call("after"));   // disposed
     }
 }
