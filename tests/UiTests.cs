@@ -266,6 +266,7 @@ public class UiTests : IDisposable
         btn.OnPointerUp(Pointer());
         btn.OnPointerClick(Pointer());
         MyButton.SetGuideState(false);
+        Common.CheckSmartGuide = null;
         Assert.Equal("", Calls());
 
         var cam = new GameObject("uiCamera").AddComponent<Camera>();
