@@ -16,6 +16,7 @@ namespace LuaInterface
         protected LuaBaseRef(int reference, LuaState state) { this.reference = reference; luaState = state; }
 
         public LuaState GetLuaState() { return luaState; }
+        public bool IsAlive { get { return count > 0; } }
         public void AddRef() { count++; }
 
         public virtual void Dispose()
