@@ -535,7 +535,7 @@ public static class LuaBinder
 		L.EndPreLoad();
 		// The cost is in seconds: a start of 2.10 and an end of 2.35 log 0.25. It covers the eager
 		// registrations only, because the preload openers run later.
-		Debugger.Log("Register lua type cost time: {0}", UnityEngine.Time.realtimeSinceStartup - t);
+		LuaInterface.Debugger.Log("Register lua type cost time: {0}", UnityEngine.Time.realtimeSinceStartup - t);
 	}
 
 	/// <summary>
