@@ -17,6 +17,7 @@ namespace Peldedor
         {
             lua = new LuaState();
             lua.Loader = name => FileUtils.Instance.getFileData(name);
+            LuaBinder.Bind(lua);
             DelegateFactory.Register();
             lua.DoFile(MainScript);
         }
