@@ -8,8 +8,15 @@ namespace WELROVO.UI
     /// </summary>
     public class Facade
     {
+        private static Facade instance;
         private GameObject managerObject;
         private Dictionary<string, Component> managers = new Dictionary<string, Component>();
+
+        /// <summary>The one facade (a subclass may hide it with its own).</summary>
+        public static Facade Instance
+        {
+            get { return instance ?? (instance = new Facade()); }
+        }
 
         protected Facade()
         {
