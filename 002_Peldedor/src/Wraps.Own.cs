@@ -1,7 +1,7 @@
 using LuaInterface;
 
-// Wraps that LuaBinder registers, for the project's own types. No script calls a member of these types,
-// so each wrap registers its type only: a class with its base, an enum with its values and
+// Wraps that LuaBinder registers, for the project's own types. No script calls a member of these
+// types, so each wrap registers its type only: a class with its base, an enum with its values and
 // IntToEnum. Members are reached through the Lua stand-in's reflection fallback.
 
 public class DebuggerWrap

@@ -1,8 +1,9 @@
 using LuaInterface;
 
-// Wraps that LuaBinder registers, for UnityEngine.UI and UnityEngine.EventSystems types. No script calls a member of these types,
-// so each wrap registers its type only: a class with its base, an enum with its values and
-// IntToEnum. Members are reached through the Lua stand-in's reflection fallback.
+// Wraps that LuaBinder registers, for UnityEngine.UI and UnityEngine.EventSystems types. No script
+// calls a member of these types, so each wrap registers its type only: a class with its base, an
+// enum with its values and IntToEnum. Members are reached through the Lua stand-in's reflection
+// fallback.
 
 public class UnityEngine_UI_VerticalLayoutGroupWrap
 {
