@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+#pragma warning disable CA2255 // the hooks are set when the assembly loads, before any LuaState exists
 
 namespace LuaInterface
 {
