@@ -49,7 +49,7 @@ public class DelegateFactoryTests : IDisposable
         Assert.Equal('b', validate("", 0, 'a'));
 
         // With self: the table comes first, as a Lua method call gets it.
-        LuaTable button = lua.GetTable("button");
+        LuaTable button = (LuaTable)lua["button"];
         var onClick = (Action<string>)DelegateFactory.CreateDelegate(typeof(Action<string>), lua.GetFunction("button.onClick"), button);
         onClick("pressed");
         Assert.Equal("pressed", button["got"]);

@@ -47,18 +47,25 @@ public class LuaBinderTests
         Assert.Equal(false, L["active"]);
     }
 
+    /// <summary>A wrong argument to a wrap (the voice wrap of J33) or to a reflected member, and a plain assignment to an event, are Lua errors; the state stays usable.</summary>
     [Fact]
     public void WrongArgumentsToAWrapOrAReflectedMemberRaiseLuaErrors()
     {
         string log;
         using LuaState L = Bound(out log);
+        int volume = Peldedor.VoiceManager.GetEngine().MicVolume;
         L.DoString(@"
-            okCtor, errCtor = pcall(UnityEngine.Events.UnityAction_bool, 5)
+            local voice = Peldedor.VoiceManager.GetEngine()
+            okArg, errArg = pcall(voice.SetMicVolume, voice, 'loud')
+            okEvent, errEvent = pcall(function() voice.OnJoinRoomComplete = print end)
             okCall, errCall = pcall(function() UnityEngine.GameObject('x'):SetActive('yes') end)
             still = UnityEngine.DeviceOrientation.IntToEnum(1)
         ");
-        Assert.Equal(false, L["okCtor"]);
-        Assert.Contains("function expected", (string)L["errCtor"]);
+        Assert.Equal(false, L["okArg"]);
+        Assert.Contains("bad argument #2 (number expected, got string)", (string)L["errArg"]);
+        Assert.Equal(volume, Peldedor.VoiceManager.GetEngine().MicVolume);
+        Assert.Equal(false, L["okEvent"]);
+        Assert.Contains("left hand side of += or -=", (string)L["errEvent"]);
         Assert.Equal(false, L["okCall"]);
         Assert.Contains("SetActive", (string)L["errCall"]);
         Assert.Equal(DeviceOrientation.Portrait, L["still"]);

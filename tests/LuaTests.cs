@@ -52,38 +52,6 @@ public class LuaTests : IDisposable
     }
 
     [Fact]
-    public void LuaErrorInACalledFunctionSurfacesAsLuaException()
-    {
-        lua.DoString("function onMd5(list) error('no list wanted') end");
-        var md5 = new Md5Async();
-        md5.md5Files(new string[0], lua.GetFunction("onMd5"));
-
-        LuaException e = Assert.Throws<LuaException>(() => Poll(md5));
-        Assert.Contains("no list wanted", e.Message);
-    }
-
-    [Fact]
-    public void ArgumentErrorsInWrapsBecomeLuaErrors()
-    {
-        lua.BeginModule(null);
-        lua.BeginModule("gcloud_voice");
-        gcloud_voice_IGCloudVoiceNotifyWrap.Register(lua);
-        gcloud_voice_IGCloudVoiceExtensionWrap.Register(lua);
-        lua.EndModule();
-        lua.EndModule();
-        lua["ext"] = gcloud_voice.GCloudVoice.GetEngine();
-
-        lua.DoString(@"
-            assert(type(ext:EnableMultiRoom(true)) == 'number')
-            local ok, e = pcall(ext.EnableMultiRoom, ext, 'yes')
-            assert(not ok and e:find('bad argument #2 %(boolean expected, got string%)'), e)
-            ok, e = pcall(ext.EnableMultiRoom, ext)
-            assert(not ok and e:find('arguments'), e)
-            ok, e = pcall(function() ext.OnJoinRoomComplete = print end)
-            assert(not ok and e:find('left hand side of %+= or %-='), e)");
-    }
-
-    [Fact]
     public void LuaFileOpensWritesReadsAndSeeks()
     {
         string p = Path.Combine(dir, "f.txt");

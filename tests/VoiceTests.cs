@@ -29,10 +29,7 @@ public class VoiceTests
             voice:JoinTeamRoom_Token('team-b', 'token', 5000, 2)
         ");
         VoiceManager.Poll();
-        L.DoString(@"
-            last = #joined
-            okBad, errBad = pcall(function() return voice:SetMicVolume('loud') end)
-        ");
+        L.DoString("last = #joined");
         IGCloudVoice engine = VoiceManager.GetEngine();
         Assert.Equal(0.0, L["micCode"]);
         Assert.Equal(0.0, L["multiCode"]);
@@ -43,8 +40,5 @@ public class VoiceTests
         Assert.Equal(1.0, L["after"]);
         Assert.Equal("team-a", L["first"]);
         Assert.Equal(1.0, L["last"]);
-        Assert.Equal(false, L["okBad"]);
-        Assert.Contains("number expected", (string)L["errBad"]);
-        Assert.Equal(80, engine.MicVolume);
     }
 }

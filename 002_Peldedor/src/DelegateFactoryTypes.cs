@@ -1,4 +1,4 @@
-// Project types that so far only DelegateFactory (and the wraps) name; their own areas fill them.
+// Project types that only DelegateFactory (and the wraps) name, and that exist nowhere else: the plainest declarations.
 public partial class ActorAttribute { }
 
 public partial class PKAreaInfo

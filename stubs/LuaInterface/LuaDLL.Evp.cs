@@ -1,6 +1,6 @@
 // Stand-in for tolua#'s LuaInterface runtime: the ev_EVP_* calls of the packed archive res.evp, reading a zip archive through DotNetZip.
 //
-// Open the archive once at boot:  LuaDLL.ev_EVP_Open(fullPathOfZip)  -> true when it opened (ev_EVP_Close() closes it).
+// Open the archive once at boot:  LuaDLL.ev_EVP_Open(fullPathOfZip)  -> true when it opened (a later open replaces it).
 // Entry names are matched lower-case with '/' separators ("lua/main.lua"). A stream handle (IntPtr, never Zero)
 // holds the whole entry in memory. ev_EVP_File_OpenReadAsyn reads the entry and calls readcb at once with a
 // memory-stream handle, which is closed when readcb returns.
@@ -34,7 +34,7 @@ namespace LuaInterface
             }
         }
 
-        public static void ev_EVP_Close()
+        static void ev_EVP_Close()
         {
             lock (evpLock)
             {

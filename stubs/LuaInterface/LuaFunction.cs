@@ -8,7 +8,6 @@ namespace LuaInterface
     /// <summary>A registry reference to a Lua function or table. The same Lua value gives the same object (counted); Dispose once per hand-out.</summary>
     public abstract class LuaBaseRef : IDisposable
     {
-        public string name;
         protected int reference;
         protected LuaState luaState;
         int count = 1;
@@ -16,8 +15,7 @@ namespace LuaInterface
         protected LuaBaseRef(int reference, LuaState state) { this.reference = reference; luaState = state; }
 
         public LuaState GetLuaState() { return luaState; }
-        public bool IsAlive { get { return count > 0; } }
-        public void AddRef() { count++; }
+        internal void AddRef() { count++; }
 
         public virtual void Dispose()
         {
@@ -112,15 +110,9 @@ namespace LuaInterface
         public void Push(uint n) { lua.PushInteger(n); }
         public void Push(long n) { lua.PushInteger(n); }
         public void Push(ulong n) { lua.PushInteger((long)n); }
-        public void Push(short n) { lua.PushInteger(n); }
-        public void Push(ushort n) { lua.PushInteger(n); }
-        public void Push(byte n) { lua.PushInteger(n); }
-        public void Push(sbyte n) { lua.PushInteger(n); }
         public void Push(char c) { lua.PushInteger(c); }
         public void Push(Enum e) { ToLua.Push(L, (object)e); }
-        public void Push(Delegate d) { ToLua.Push(L, (object)d); }
         public void Push(LuaBaseRef r) { ToLua.Push(L, (object)r); }
-        public void Push(Type t) { ToLua.Push(L, (object)t); }
         // Without it an engine object would take Push(bool) through its implicit bool conversion.
         public void Push(UnityEngine.Object o) { ToLua.Push(L, (object)o); }
 
@@ -137,8 +129,6 @@ namespace LuaInterface
         internal LuaTable(int reference, LuaState state) : base(reference, state) { }
 
         public object this[string key] { get { return Get(key); } set { Set(key, value); } }
-
-        public object this[int key] { get { return Get(key); } set { Set(key, value); } }
 
         object Get(object key)
         {

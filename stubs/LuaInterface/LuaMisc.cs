@@ -25,7 +25,6 @@ namespace LuaInterface
 
     public static class Debugger
     {
-        public static void Log(object msg) { Console.WriteLine(msg); }
         public static void Log(string fmt, params object[] args) { Console.WriteLine(args.Length == 0 ? fmt : string.Format(fmt, args)); }
     }
 

@@ -6,7 +6,7 @@
 //   LuaBinder.Bind(lua); DelegateFactory.Register();
 //   lua.DoFile("main.lua"); lua.DoString("x = 1");   // scripts `require "a.b"` through Loader too
 //   LuaFunction f = lua.GetFunction("HelperFunc.PlayUISound"); f.Call(3); f.Dispose();
-//   lua["name"] / lua.GetTable("a.b") read globals; lua.GetObjectRefCount(obj) counts obj's userdata.
+//   lua["a.b"] reads a global by dotted name; lua.GetObjectRefCount(obj) counts obj's userdata.
 //   lua.Collect() once a frame (releases DelayDispose'd references); lua.Dispose() at the end.
 // A Lua error in DoFile/DoString/LuaFunction.Call/PCall surfaces as LuaException. A C# function registered with
 // RegFunction/RegVar never lets an exception reach native code: the exception becomes a Lua error.
@@ -276,14 +276,6 @@ core.classmeta = {
             LuaFunction f = lua.Type(-1) == LuaType.Function ? (LuaFunction)ToRef(lua, -1, true) : null;
             lua.Pop(1);
             return f;
-        }
-
-        public LuaTable GetTable(string name)
-        {
-            PushPath(name);
-            LuaTable t = lua.Type(-1) == LuaType.Table ? (LuaTable)ToRef(lua, -1, false) : null;
-            lua.Pop(1);
-            return t;
         }
 
         /// <summary>A global by dotted name, converted as ToLua.ToObject does.</summary>

@@ -52,14 +52,6 @@ namespace LuaInterface
             else v = new Color(f[0], f[1], f[2], f[3]);
             return true;
         }
-
-        public static void Push(IntPtr L, Vector2 v) { Push(L, (object)v); }
-        public static void Push(IntPtr L, Vector3 v) { Push(L, (object)v); }
-        public static void Push(IntPtr L, Vector4 v) { Push(L, (object)v); }
-        public static void Push(IntPtr L, Quaternion v) { Push(L, (object)v); }
-        public static void Push(IntPtr L, Color v) { Push(L, (object)v); }
-        // Without it an engine object would take Push(bool) through its implicit bool conversion.
-        public static void Push(IntPtr L, UnityEngine.Object o) { Push(L, (object)o); }
     }
 
     public partial class LuaFunction

@@ -61,20 +61,8 @@ namespace LuaInterface
             LuaState.Get(L).PushObject(l, o);
         }
 
-        public static void Push(IntPtr L, string s) { PushStr(Lua.FromIntPtr(L), s); }
-        public static void Push(IntPtr L, bool b) { Lua.FromIntPtr(L).PushBoolean(b); }
-        public static void Push(IntPtr L, double d) { Lua.FromIntPtr(L).PushNumber(d); }
-        public static void Push(IntPtr L, float f) { Lua.FromIntPtr(L).PushNumber(f); }
-        public static void Push(IntPtr L, int n) { Lua.FromIntPtr(L).PushInteger(n); }
-        public static void Push(IntPtr L, uint n) { Lua.FromIntPtr(L).PushInteger(n); }
-        public static void Push(IntPtr L, long n) { Lua.FromIntPtr(L).PushInteger(n); }
-        public static void Push(IntPtr L, char c) { Lua.FromIntPtr(L).PushInteger(c); }
         public static void Push(IntPtr L, Enum e) { Push(L, (object)e); }
         public static void Push(IntPtr L, Delegate d) { Push(L, (object)d); }
-        /// <summary>Pushes fn as a callable Lua function (its exceptions become Lua errors). Each distinct delegate is kept for good: reuse them.</summary>
-        public static void Push(IntPtr L, LuaCSFunction fn) { Push(L, (object)fn); }
-        public static void Push(IntPtr L, LuaBaseRef r) { Push(L, (object)r); }
-        public static void Push(IntPtr L, Type t) { Push(L, (object)t); }
         public static void Push(IntPtr L, EventObject e) { Push(L, (object)e); }
 
         // ---- reading ----

@@ -78,7 +78,6 @@ namespace gcloud_voice
 
         // Completions wait here until Poll, as the SDK delivers them from its poll.
         protected void Joined(string room, int id) { pending.Enqueue(() => OnJoinRoomComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_JOINROOM_SUCC, room, id)); }
-        protected void Quitted(string room, int id) { pending.Enqueue(() => OnQuitRoomComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_QUITROOM_SUCC, room, id)); }
         protected void KeyApplied() { pending.Enqueue(() => OnApplyMessageKeyComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_MESSAGE_KEY_APPLIED_SUCC)); }
         protected void Uploaded(string path, string id) { pending.Enqueue(() => OnUploadReccordFileComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_UPLOAD_RECORD_DONE, path, id)); }
         protected void Downloaded(string path, string id) { pending.Enqueue(() => OnDownloadRecordFileComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_DOWNLOAD_RECORD_DONE, path, id)); }
@@ -100,26 +99,19 @@ namespace gcloud_voice
     {
         const int SUCC = (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC;
         public readonly Dictionary<string, bool[]> Rooms = new Dictionary<string, bool[]>(); // room -> {mic, speaker}
-        public bool MultiRoom, SpeakerOn, NativeBGM, Reverb, DataFree, Log, CivilVoice, Saving, MicOpen, SpeakerOpen;
+        public bool MultiRoom, SpeakerOn, NativeBGM, Reverb, DataFree, Log, CivilVoice, Saving;
         public int MicVolume = 100, SpeakerVolume = 100, BGMVolume = 100, BGMState, ReverbMode, BitRate, ReportBufferTime, RecSaveHours;
         public string BGMPath, ServerInfo;
         public SoundEffects Effect = SoundEffects.GVSE_NO_EFFECT;
-        public int MemberId = 1;
+        const int MemberId = 1;
         int files;
 
-        protected int Join(string roomName)
+        int Join(string roomName)
         {
             if (string.IsNullOrEmpty(roomName)) return (int)GCloudVoiceErr.GCLOUD_VOICE_PARAM_INVALID;
             if (Rooms.ContainsKey(roomName) || (Rooms.Count > 0 && !MultiRoom)) return (int)GCloudVoiceErr.GCLOUD_VOICE_ALREADY_IN_THE_ROOM;
             Rooms[roomName] = new bool[2];
             Joined(roomName, MemberId);
-            return SUCC;
-        }
-
-        protected int Quit(string roomName)
-        {
-            if (!Rooms.Remove(roomName ?? "")) return (int)GCloudVoiceErr.GCLOUD_VOICE_QUIT_ROOMNAME_ERR;
-            Quitted(roomName, MemberId);
             return SUCC;
         }
 
@@ -153,8 +145,9 @@ namespace gcloud_voice
         public int GetMicLevel() { return 0; }
         public int GetMicLevel(bool fromHardware) { return 0; }
         public int GetSpeakerLevel() { return SpeakerVolume; }
-        public int GetMicState() { return MicOpen ? 1 : 0; }
-        public int GetSpeakerState() { return SpeakerOpen ? 1 : 0; }
+        // No call here opens the microphone or the speaker: both report closed.
+        public int GetMicState() { return 0; }
+        public int GetSpeakerState() { return 0; }
         public int TestMic() { return SUCC; }
         public int IsSpeaking() { return 0; }
         public void EnableBluetoothSCO(bool enable) { }
@@ -201,20 +194,9 @@ namespace gcloud_voice
         public int EnableCivilVoice(bool bEnableCivilVoice) { CivilVoice = bEnableCivilVoice; return SUCC; }
     }
 
-    /// <summary>The engine: mode, init, the team room calls and Poll.</summary>
+    /// <summary>The engine: Poll raises the queued completions.</summary>
     public partial class IGCloudVoice : IGCloudVoiceExtension
     {
-        public GCloudVoiceMode Mode = GCloudVoiceMode.Unknown;
-        public bool Initialized;
-
-        public int Init() { Initialized = true; return (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC; }
-        public int SetMode(GCloudVoiceMode mode) { Mode = mode; return (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC; }
-        public int JoinTeamRoom(string roomName, int msTimeout) { return Join(roomName); }
-        public int QuitRoom(string roomName, int msTimeout) { return Quit(roomName); }
-        public int OpenMic() { MicOpen = true; return (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC; }
-        public int CloseMic() { MicOpen = false; return (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC; }
-        public int OpenSpeaker() { SpeakerOpen = true; return (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC; }
-        public int CloseSpeaker() { SpeakerOpen = false; return (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC; }
         public int Poll() { return RaisePending(); }
     }
 
