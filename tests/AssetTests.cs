@@ -9,15 +9,13 @@ using Xunit;
 
 // J9 asset bundles and resources, J10 preload: through the booted GameWorld, over bundles the test
 // writes in the stand-in's text format (README, "Asset bundle format").
-public class AssetTests : IDisposable
+public class AssetTests : TestBoot
 {
-    readonly string data = TestBoot.NewData();
     readonly List<string> got = new List<string>();
     ResourceMgr rm;
 
     public AssetTests()
     {
-        TestBoot.Fresh();
         foreach (Type t in new[] { typeof(ResourceMgr), typeof(PreLoadAssetMgr) })
             t.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         // ui/panel and ui/list share art/common, which needs a font and a shader; scene/map1 is a scene.
@@ -32,22 +30,16 @@ public class AssetTests : IDisposable
         Write("scene/map1", "scene Assets/Scenes/map1.unity");
     }
 
-    public void Dispose()
-    {
-        TestBoot.Fresh();
-        Directory.Delete(data, true);
-    }
-
     void Write(string bundle, params string[] lines)
     {
-        string path = TestBoot.Sa(data, bundle);
+        string path = Sa(bundle);
         Directory.CreateDirectory(Path.GetDirectoryName(path));
         File.WriteAllLines(path, lines);
     }
 
-    GameWorld Boot()
+    GameWorld BootBundles()
     {
-        GameWorld gw = TestBoot.Boot(data);
+        GameWorld gw = Boot();
         Assert.True(gw.USE_ASSET_BUNDLE);
         rm = ResourceMgr.Instance;
         return gw;
@@ -63,7 +55,7 @@ public class AssetTests : IDisposable
     [Fact]
     public void BundlesLoadWithTheirDependenciesFirstAndCallBack()
     {
-        GameWorld gw = Boot();
+        GameWorld gw = BootBundles();
         GameObject panel = ResourceMgr.LoadImme("UI/Panel", "", typeof(GameObject)) as GameObject;
         Assert.Equal("panel", panel.name);
         Assert.Same(panel, ResourceMgr.LoadImme("ui/panel", "", typeof(GameObject)));
@@ -105,7 +97,7 @@ public class AssetTests : IDisposable
     [Fact]
     public void UnloadKeepsADependencyAnInFlightLoadStillNeeds()
     {
-        Boot();
+        BootBundles();
         rm.AddMemRes("ui/l");                                 // pins ui/list
         ResourceMgr.Load("ui/list", "list", typeof(GameObject), Record, "list");
         ResourceMgr.LoadImme("ui/panel", "", typeof(GameObject));
@@ -125,7 +117,7 @@ public class AssetTests : IDisposable
     [Fact]
     public void TheQueueCapsRequestsInFlight()
     {
-        Boot();
+        BootBundles();
         var frames = new List<int>();
         Action<object, object> cb = (res, arg) => frames.Add(Time.frameCount);
         foreach (int cap in new[] { 5, 1 })
@@ -150,7 +142,7 @@ public class AssetTests : IDisposable
     [Fact]
     public void LoaderGivesClonesAndCallsLuaBack()
     {
-        Boot();
+        BootBundles();
         var clone = AssetBundleLoader.Down("ui/panel", typeof(GameObject), true) as GameObject;
         Assert.NotSame(ResourceMgr.LoadImme("ui/panel", "", typeof(GameObject)), clone);
         Assert.NotNull(GameObject.Find(clone.name));
@@ -172,7 +164,7 @@ public class AssetTests : IDisposable
         Directory.CreateDirectory(Path.Combine(data, "Resources", "Prefab"));
         File.WriteAllText(Path.Combine(data, "Resources", "Prefab", "Hero.prefab"), "");
         File.WriteAllText(Path.Combine(data, "Resources", "Prefab", "Enemy.prefab"), "");
-        Boot();
+        BootBundles();
         UnityEngine.Object hero = ResourcesLoad.Load("Prefab/Hero");
         Assert.Same(hero, ResourcesLoad.Load("Prefab/Hero"));
         Assert.Equal("Hero(Clone)", ResourcesLoad.Load("Prefab/Hero", true).name);
@@ -190,7 +182,7 @@ public class AssetTests : IDisposable
     [Fact]
     public void PreloadWaitsForTheQueueThenKeepsItsBundles()
     {
-        Boot();
+        BootBundles();
         ResourceMgr.Load("ui/list", "list", typeof(GameObject), Record, "list");
         uPreLoadAsset.AddPreLoadAssetFileName("ui/panel");
         int queued = rm.taskCount;

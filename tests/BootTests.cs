@@ -1,44 +1,25 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.IO.Compression;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using LuaInterface;
 using Peldedor;
 using UnityEngine;
 using Xunit;
 
-public class BootTests : IDisposable
+public class BootTests : TestBoot
 {
-    readonly string data = TestBoot.NewData();
-
-    public BootTests() { TestBoot.Fresh(); }
-
-    public void Dispose()
-    {
-        TestBoot.Fresh();
-        Directory.Delete(data, true);
-    }
-
     static LuaManager_ev Lua { get { return GameFacade.Instance.GetLuaManager_ev(); } }
     static object Get(string name) { return Lua.CallFunction("Get", name)[0]; }
     static LuaFunction Cb(string name) { return (LuaFunction)Lua.CallFunction("Cb", name)[0]; }
     static int Bump() { return Convert.ToInt32(Lua.CallFunction("Bump")[0]); }
-    string Sa(string name) { return TestBoot.Sa(data, name); }
 
     static void FramesUntil(Func<bool> done, int seconds = 10)
     {
         Stopwatch w = Stopwatch.StartNew();
         while (!done() && w.Elapsed.TotalSeconds < seconds) { Engine.Frame(); Thread.Sleep(5); }
-    }
-
-    static void MakeZip(string path, string entry, string text)
-    {
-        using (ZipArchive z = ZipFile.Open(path, ZipArchiveMode.Create))
-        using (StreamWriter w = new StreamWriter(z.CreateEntry(entry).Open())) w.Write(text);
     }
 
     [Fact]
@@ -47,7 +28,7 @@ public class BootTests : IDisposable
         File.WriteAllText(Sa("assetbundle"), "asset AssetBundleManifest\n");
         Directory.CreateDirectory(Sa("prefab/ui/loading"));
         File.WriteAllText(Sa("prefab/ui/loading/logo"), "asset logo\n");
-        GameWorld gw = TestBoot.Boot(data);
+        GameWorld gw = Boot();
 
         string patch = Application.persistentDataPath + "/fenlavio/b7/";
         Assert.Same(gw, GameWorld.Instance);
@@ -72,15 +53,15 @@ public class BootTests : IDisposable
     [Fact]
     public void TheArchiveIsReadFirstUnlessTheKillSwitchFileIsThere()
     {
-        MakeZip(Sa("res.evp"), "main.lua", TestBoot.MainLua + "fromArchive = true\n");
-        TestBoot.Boot(data);
+        MakeZip(Sa("res.evp"), ("main.lua", MainLua + "fromArchive = true\n"));
+        Boot();
         Assert.True(GameWorld.EvpIsBeInit);
         Assert.Equal(true, Get("fromArchive"));
 
-        TestBoot.Fresh();
+        Fresh();
         Directory.CreateDirectory(Path.Combine(data, "persistent"));
         File.WriteAllText(Path.Combine(data, "persistent", "noevpLFPh0XuVmSQiXixkYeoO.txt"), "");
-        TestBoot.Boot(data);
+        Boot();
         Assert.True(FileUtils.Instance.gmSkipEvp);
         Assert.Null(Get("fromArchive"));
     }
@@ -88,7 +69,7 @@ public class BootTests : IDisposable
     [Fact]
     public void RestartRunsTheRestartChainOnce()
     {
-        GameWorld gw = TestBoot.Boot(data);
+        GameWorld gw = Boot();
         File.WriteAllText(Sa("a.txt"), "root");
         Assert.Equal("root", FileUtils.Instance.getStringFromFile("a.txt"));
         File.WriteAllText(gw.PACTH_DIRECTORY + "a.txt", "patch");
@@ -137,7 +118,7 @@ public class BootTests : IDisposable
     [Fact]
     public void OnTheWindowsPlayerARestartStartsCopyFileWithTheGamePid()
     {
-        GameWorld gw = TestBoot.Boot(data);
+        GameWorld gw = Boot();
         Bump();
         string noevp = WindowsPlayer();
         gw.isRestart = true;
@@ -172,7 +153,7 @@ public class BootTests : IDisposable
     [Fact]
     public void ScriptServicesAnswerTheScripts()
     {
-        GameWorld gw = TestBoot.Boot(data);
+        GameWorld gw = Boot();
         GameWorld.SetCustomData("k", "v");
         Assert.Equal("v", GameWorld.GetCustomData("k"));
         GameWorld.SetCustomData("k", "nil");
@@ -223,7 +204,7 @@ public class BootTests : IDisposable
     [Fact]
     public void FailedProbesAndRequestsReachTheFailureCallbacks()
     {
-        GameWorld gw = TestBoot.Boot(data);
+        GameWorld gw = Boot();
         TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
         closed.Start();
         int port = ((IPEndPoint)closed.LocalEndpoint).Port;
@@ -235,7 +216,7 @@ public class BootTests : IDisposable
             gw.postHttpMessage(http.Url + "echo", "", Cb("posted"), Cb("postFail"));
             FramesUntil(() => Get("tcpFail") != null && Get("getFail") != null);
             Assert.Equal("404 Not Found", Get("getFail"));
-            Assert.Equal(1, http.Requests);                        // the empty body sent nothing
+            Assert.Single(http.Hits);                              // the empty body sent nothing
             GameWorld.wwwTimeOutInterval = 0.3f;
             try
             {
@@ -252,49 +233,10 @@ public class BootTests : IDisposable
     [Fact]
     public void PlayUISoundAsksTheScriptsToPlayItsSound()
     {
-        TestBoot.Boot(data);
+        Boot();
         PlayUISound sound = new GameObject("button").AddComponent<PlayUISound>();
         sound.id = 7;
         Engine.Frame();
         Assert.Equal(7, Convert.ToInt32(Get("sound")));
     }
-}
-
-/// <summary>A local HTTP server on 127.0.0.1: /hello answers "hello", /echo the body, /slow never, others 404.</summary>
-sealed class HttpServer : IDisposable
-{
-    readonly HttpListener listener = new HttpListener();
-    public readonly string Url;
-    public int Requests;
-
-    public HttpServer()
-    {
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        Url = "http://127.0.0.1:" + port + "/";
-        listener.Prefixes.Add(Url);
-        listener.Start();
-        new Thread(Serve) { IsBackground = true }.Start();
-    }
-
-    void Serve()
-    {
-        while (listener.IsListening)
-        {
-            HttpListenerContext c;
-            try { c = listener.GetContext(); } catch { return; }
-            Interlocked.Increment(ref Requests);
-            string path = c.Request.Url.AbsolutePath;
-            if (path == "/slow") continue;
-            string body = path == "/hello" ? "hello" : path == "/echo" ? new StreamReader(c.Request.InputStream).ReadToEnd() : null;
-            if (body == null) c.Response.StatusCode = 404;
-            byte[] b = Encoding.UTF8.GetBytes(body ?? "missing");
-            c.Response.OutputStream.Write(b, 0, b.Length);
-            c.Response.Close();
-        }
-    }
-
-    public void Dispose() { listener.Close(); }
 }

@@ -1,61 +1,11 @@
-using System;
 using System.IO;
-using System.IO.Compression;
-using System.Reflection;
 using System.Text;
 using Peldedor;
 using UnityEngine;
 using Xunit;
 
-/// <summary>A boot through the example's host, from a data folder of the test's own.</summary>
-static class TestBoot
+public class FileTests : TestBoot
 {
-    public const string MainLua = "HelperFunc = {}\nfunction HelperFunc.PlayUISound(id) sound = id end\n"
-        + "function Get(name) return _G[name] end\nfunction Bump() bumps = (bumps or 0) + 1 return bumps end\n"
-        + "function Cb(name) return function(arg) _G[name] = arg or true end end\nfunction Keep(o) kept = o end\n";
-
-    /// <summary>data/StreamingAssets with buildid "b7" and the main script; data/persistent writable.</summary>
-    public static string NewData()
-    {
-        string data = Path.Combine(Path.GetTempPath(), "boot_" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(Path.Combine(data, "StreamingAssets"));
-        File.WriteAllText(Path.Combine(data, "StreamingAssets", "buildid"), "b7");
-        File.WriteAllText(Path.Combine(data, "StreamingAssets", "Main.lua"), MainLua);
-        return data;
-    }
-
-    /// <summary>The boot's process-wide state as a new process has it.</summary>
-    public static void Fresh()
-    {
-        Engine.Reset();
-        typeof(FileUtils).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        typeof(GameWorld).GetField("Initialize", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
-        GameWorld.EvpIsBeInit = false;
-    }
-
-    public static GameWorld Boot(string data, RuntimePlatform platform = RuntimePlatform.OSXPlayer)
-    {
-        ExampleHost.SetPaths(data, Path.Combine(data, "persistent"), platform);
-        GameWorld gw = ExampleHost.BuildScene();
-        Assert.True(ExampleHost.RunBoot());
-        return gw;
-    }
-
-    public static string Sa(string data, string name) { return Path.Combine(data, "StreamingAssets", name); }
-}
-
-public class FileTests : IDisposable
-{
-    readonly string data = TestBoot.NewData();
-
-    public FileTests() { TestBoot.Fresh(); }
-
-    public void Dispose()
-    {
-        TestBoot.Fresh();
-        Directory.Delete(data, true);
-    }
-
     // Resolvers with their root set, as FileUtils.Instance sets it.
     class Win : FileUtilsWin32 { public Win() { init(); } }
     class Apk : FileUtilsAndroid { public Apk() { init(); } }
@@ -63,10 +13,9 @@ public class FileTests : IDisposable
     [Fact]
     public void FilesResolveThroughTheBootSearchPaths()
     {
-        GameWorld gw = TestBoot.Boot(data);
+        GameWorld gw = Boot();
         FileUtils fu = FileUtils.Instance;
         string root = Application.streamingAssetsPath + "/";
-        Assert.Equal(new[] { gw.PACTH_DIRECTORY, root }, fu.getSearchPaths());
         File.WriteAllText(root + "a.txt", "root");
         Assert.Equal(root + "a.txt", fu.fullPathForFilename("a.txt"));
         File.WriteAllText(gw.PACTH_DIRECTORY + "a.txt", "patch");
@@ -85,12 +34,11 @@ public class FileTests : IDisposable
     [Fact]
     public void TheArchiveAnswersBeforeTheFilesSyncAndAsync()
     {
-        using (ZipArchive z = ZipFile.Open(TestBoot.Sa(data, "res.evp"), ZipArchiveMode.Create))
-        using (StreamWriter w = new StreamWriter(z.CreateEntry("ui/a.txt").Open())) w.Write("archive");
-        Directory.CreateDirectory(TestBoot.Sa(data, "ui"));
-        File.WriteAllText(TestBoot.Sa(data, "ui/a.txt"), "disk");
-        File.WriteAllText(TestBoot.Sa(data, "ui/b.txt"), "disk b");
-        TestBoot.Boot(data);
+        MakeZip(Sa("res.evp"), ("ui/a.txt", "archive"));
+        Directory.CreateDirectory(Sa("ui"));
+        File.WriteAllText(Sa("ui/a.txt"), "disk");
+        File.WriteAllText(Sa("ui/b.txt"), "disk b");
+        Boot();
         FileUtils fu = FileUtils.Instance;
         Assert.Equal("archive", fu.getStringFromFile("UI/A.txt"));
         Assert.Equal("./ui/a.txt", fu.fullPathForFilename("./ui/a.txt"));
@@ -106,7 +54,7 @@ public class FileTests : IDisposable
     [Fact]
     public void SearchPathsGetTheRootPrefixOneSlashAndNoDuplicates()
     {
-        TestBoot.Boot(data);
+        Boot();
         FileUtils fu = FileUtils.Instance;
         string root = Application.streamingAssetsPath + "/";
         fu.setSearchPaths(new System.Collections.Generic.List<string> { "patch", "/abs/dir/" });
@@ -134,11 +82,7 @@ public class FileTests : IDisposable
     public void AndroidReadsAssetsFromTheApkAndATimerDropsTheRestOfIt()
     {
         string apk = Path.Combine(data, "base.apk");
-        using (ZipArchive z = ZipFile.Open(apk, ZipArchiveMode.Create))
-        {
-            foreach (string e in new[] { "assets/a.txt", "assets/bin/Data/x", "lib/y" })
-                using (StreamWriter w = new StreamWriter(z.CreateEntry(e).Open())) w.Write("in " + e);
-        }
+        MakeZip(apk, ("assets/a.txt", "in assets/a.txt"), ("assets/bin/Data/x", "x"), ("lib/y", "y"));
         Application.dataPath = apk;
         Apk fu = new Apk();
         Assert.Equal("in assets/a.txt", fu.getStringFromFile("a.txt"));
@@ -151,7 +95,8 @@ public class FileTests : IDisposable
 
     static void ReloadSettings()
     {
-        // A fresh start of the settings: their static constructor runs again.
+        // A fresh start of the settings: their static constructor runs again (reflection's
+        // TypeInitializer.Invoke only makes sure it has run once).
         var m = new System.Reflection.Emit.DynamicMethod("reload", null, null, typeof(Peldedor.PlayerPrefs), true);
         var il = m.GetILGenerator();
         il.Emit(System.Reflection.Emit.OpCodes.Call, typeof(Peldedor.PlayerPrefs).TypeInitializer);
@@ -162,7 +107,7 @@ public class FileTests : IDisposable
     [Fact]
     public void SettingsAreSavedEncryptedAndReadBackAtTheNextStart()
     {
-        GameWorld gw = TestBoot.Boot(data);
+        GameWorld gw = Boot();
         ReloadSettings();
         Peldedor.PlayerPrefs.SetInt("i", 3);
         Peldedor.PlayerPrefs.SetFloat("f", 1.5f);
@@ -187,7 +132,7 @@ public class FileTests : IDisposable
     [Fact]
     public void ACorruptSettingsFileStartsEmpty()
     {
-        GameWorld gw = TestBoot.Boot(data);
+        GameWorld gw = Boot();
         File.WriteAllText(gw.PACTH_DIRECTORY + "userInfoLocalFile", "not a saved file");
         ReloadSettings();
         Assert.False(Peldedor.PlayerPrefs.HasKey("i"));

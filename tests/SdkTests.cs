@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using ChannelSDK;
 using LuaInterface;
@@ -71,28 +69,9 @@ public class SdkTests
     [Fact]
     public void LogQueueSendsInOrderAndDropsPastTheLimitAfterAFailure()
     {
-        var hits = new List<string>();
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        var http = new HttpListener();
-        string root = "http://127.0.0.1:" + port + "/";
-        http.Prefixes.Add(root);
-        http.Start();
-        new Thread(() =>
+        using (HttpServer http = new HttpServer())
         {
-            while (http.IsListening)
-            {
-                HttpListenerContext ctx;
-                try { ctx = http.GetContext(); } catch (Exception) { return; }
-                lock (hits) hits.Add(ctx.Request.RawUrl);
-                ctx.Response.StatusCode = ctx.Request.RawUrl.StartsWith("/fail") ? 500 : 200;
-                ctx.Response.Close();
-            }
-        }) { IsBackground = true }.Start();
-        try
-        {
+            string root = http.Url;
             SDKInterface sdk = Sdk(RuntimePlatform.Android);
             sdk.SetLogURL(root + "log?");
             sdk.SetLogLimit(2);
@@ -103,7 +82,7 @@ public class SdkTests
             {
                 for (int i = 0; i < 500; i++)
                 {
-                    lock (hits) if (cond(hits)) return true;
+                    if (cond(http.Hits)) return true;
                     Engine.Frame();
                     Thread.Sleep(5);
                 }
@@ -116,16 +95,13 @@ public class SdkTests
             // Past the limit, the next failure replaces the queue with one summary entry.
             Assert.True(until(h => h.Exists(u => u.StartsWith("/log?rm&n="))));
             Engine.RunFrames(20);
-            lock (hits)
-            {
-                Assert.Equal("/ok?e=1&lid=1", hits[0]);
-                string summary = hits.Find(u => u.StartsWith("/log?rm&n="));
-                Assert.EndsWith("&count=3&lid=5", summary);
-                Assert.DoesNotContain(hits, u => u.Contains("lid=3") || u.Contains("lid=4"));
-                Assert.Single(hits, u => u.StartsWith("/log?"));
-            }
+            List<string> hits = http.Hits;
+            Assert.Equal("/ok?e=1&lid=1", hits[0]);
+            string summary = hits.Find(u => u.StartsWith("/log?rm&n="));
+            Assert.EndsWith("&count=3&lid=5", summary);
+            Assert.DoesNotContain(hits, u => u.Contains("lid=3") || u.Contains("lid=4"));
+            Assert.Single(hits, u => u.StartsWith("/log?"));
         }
-        finally { http.Stop(); }
     }
 
     [Fact]

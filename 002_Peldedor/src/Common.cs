@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Shared helpers called across the scripts. Each area adds the members it needs here.
+/// Shared helpers called across the scripts.
 /// </summary>
 public static partial class Common
 {

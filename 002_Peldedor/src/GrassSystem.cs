@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using UnityEngine;
-
 /// <summary>Moves the grass in the wind: Update advances the wind time by the frame's delta.</summary>
 public class GrassSystem
 {
@@ -10,7 +7,6 @@ public class GrassSystem
         return instance ?? (instance = new GrassSystem());
     }
 
-    public List<GameObject> grass = new List<GameObject>();
     public float windTime;
 
     public void Update(float dt)
@@ -20,7 +16,6 @@ public class GrassSystem
 
     public void ClearAll()
     {
-        grass.Clear();
         windTime = 0f;
     }
 }

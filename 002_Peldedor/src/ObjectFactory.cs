@@ -13,12 +13,11 @@ public class ObjectFactory
         get { return instance ?? (instance = new ObjectFactory()); }
     }
 
-    public bool IsInit { get; private set; }
     public List<GameObject> objects = new List<GameObject>();
 
+    /// <summary>The factory starts with no objects: nothing to prepare.</summary>
     public void Init()
     {
-        IsInit = true;
     }
 
     public void Update()

@@ -1,14 +1,10 @@
 /// <summary>
 /// Keeps particle effects in line with the display level: each GameWorld.GraphLevel set runs
-/// Process, which takes the level the particles are shown at.
+/// Process. Nothing renders here, so there are no particle effects to adjust.
 /// </summary>
 public class ParticalSupportMgr
 {
-    /// <summary>The graph level the last Process applied.</summary>
-    public int supportLevel = Peldedor.GameWorld.graphLevel;
-
     public void Process()
     {
-        supportLevel = Peldedor.GameWorld.graphLevel;
     }
 }

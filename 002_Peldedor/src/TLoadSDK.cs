@@ -20,12 +20,9 @@ public partial class TLoadSDK
         }
     }
 
-    /// <summary>True once the boot has started the loader.</summary>
-    public bool IsInit { get; private set; }
-
+    /// <summary>The loader reads through FileUtils, which the boot has set up: nothing to prepare.</summary>
     public void Init()
     {
-        IsInit = true;
     }
 
     /// <summary>The bundle at fullPath; null when it can't be read.</summary>

@@ -9,7 +9,7 @@ namespace Peldedor
     public class LuaManager_ev : Manager
     {
         /// <summary>The script the client starts from.</summary>
-        public const string MainScript = "Main.lua";
+        private const string MainScript = "Main.lua";
 
         private LuaState lua;
 
