@@ -155,7 +155,6 @@ public class AssetTests : TestBoot
         Assert.Equal("row", lua["name"]);
         Assert.Equal("t1", lua["tag"]);
         lua.Dispose();
-
     }
 
     [Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -15,12 +14,6 @@ public class BootTests : TestBoot
     static object Get(string name) { return Lua.CallFunction("Get", name)[0]; }
     static LuaFunction Cb(string name) { return (LuaFunction)Lua.CallFunction("Cb", name)[0]; }
     static int Bump() { return Convert.ToInt32(Lua.CallFunction("Bump")[0]); }
-
-    static void FramesUntil(Func<bool> done, int seconds = 10)
-    {
-        Stopwatch w = Stopwatch.StartNew();
-        while (!done() && w.Elapsed.TotalSeconds < seconds) { Engine.Frame(); Thread.Sleep(5); }
-    }
 
     [Fact]
     public void BootSetsUpTheFilesShowsTheLogoStartsLuaAndTicksEachFrame()

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using ChannelSDK;
 using LuaInterface;
 using UnityEngine;
@@ -78,22 +77,12 @@ public class SdkTests
             SDKInterface.AddHttpLog(root + "ok?e=1");
             sdk.SendHttpLog(root + "fail?e=2");
             sdk.StartSendLog(0f, 0.1f);
-            Func<Func<List<string>, bool>, bool> until = cond =>
-            {
-                for (int i = 0; i < 500; i++)
-                {
-                    if (cond(http.Hits)) return true;
-                    Engine.Frame();
-                    Thread.Sleep(5);
-                }
-                return false;
-            };
             // A failed entry stays at the head and is sent again while the queue is within the limit.
-            Assert.True(until(h => h.FindAll(u => u == "/fail?e=2&lid=2").Count >= 2));
+            Assert.True(TestBoot.FramesUntil(() => http.Hits.FindAll(u => u == "/fail?e=2&lid=2").Count >= 2));
             sdk.SendHttpLog(root + "fail?e=3");
             sdk.SendHttpLog(root + "fail?e=4");
             // Past the limit, the next failure replaces the queue with one summary entry.
-            Assert.True(until(h => h.Exists(u => u.StartsWith("/log?rm&n="))));
+            Assert.True(TestBoot.FramesUntil(() => http.Hits.Exists(u => u.StartsWith("/log?rm&n="))));
             Engine.RunFrames(20);
             List<string> hits = http.Hits;
             Assert.Equal("/ok?e=1&lid=1", hits[0]);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
@@ -53,6 +54,14 @@ public abstract class TestBoot : IDisposable
         GameWorld gw = ExampleHost.BuildScene();
         Assert.True(ExampleHost.RunBoot());
         return gw;
+    }
+
+    /// <summary>Runs frames until done() holds or 10 s have passed; whether it holds.</summary>
+    public static bool FramesUntil(Func<bool> done)
+    {
+        Stopwatch w = Stopwatch.StartNew();
+        while (!done() && w.Elapsed.TotalSeconds < 10) { Engine.Frame(); Thread.Sleep(5); }
+        return done();
     }
 
     protected string Sa(string name) { return Path.Combine(data, "StreamingAssets", name); }

@@ -28,15 +28,15 @@ public static class ExampleHost
         return gw;
     }
 
-    /// <summary>Frames until the boot has started Lua, then `extra` more; false when it never does.</summary>
-    public static bool RunBoot(int extra = 5, int maxFrames = 100)
+    /// <summary>Frames (at most 100) until the boot has started Lua, then 5 more; false when it never does.</summary>
+    public static bool RunBoot()
     {
-        for (int i = 0; i < maxFrames; i++)
+        for (int i = 0; i < 100; i++)
         {
             Engine.Frame();
             if (Peldedor.GameFacade.Instance.GetManager<Peldedor.GameManager_ev>("GameManager_ev") != null)
             {
-                Engine.RunFrames(extra);
+                Engine.RunFrames(5);
                 return true;
             }
         }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// The scene's global behaviour that hosts coroutines for classes that are not components
-/// (PreLoadAssetMgr). It is made on first use, on its own object, when the scene has none.
+/// (PreLoadAssetMgr). It is made on first use, on its own object.
 /// </summary>
 public class SceneLogic : MonoBehaviour
 {
@@ -17,10 +17,5 @@ public class SceneLogic : MonoBehaviour
             }
             return _instance;
         }
-    }
-
-    void Awake()
-    {
-        _instance = this;
     }
 }
