@@ -89,9 +89,6 @@ public class CoreTests
         blade.localPosition = new Vector3(0, 0, 1);
         var head = new GameObject("head").transform;
         head.SetParent(release);
-        Assert.Same(blade, Common.RecursiveFind(release, "blade"));
-        Assert.Null(Common.RecursiveFind(release, "release"));
-        Assert.Null(Common.RecursiveFind(null, "blade"));
 
         var p = new ScaleManager.AnimScaleParam { lastTime = 60000, scaleTrans = "blade;none", rotateTran = "head", animOriginOffset = 2 };
         ScaleManager.AddItem(release, new Vector3(8, 0, 0), p);

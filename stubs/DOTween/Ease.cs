@@ -1,4 +1,4 @@
-// Stand-in for DOTween (DG.Tweening): the Ease curves (Robert Penner's equations, DOTween's defaults).
+// Stand-in for DOTween (DG.Tweening): the Ease enum and its easing equations (Robert Penner's).
 using System;
 
 namespace DG.Tweening

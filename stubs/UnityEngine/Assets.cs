@@ -13,7 +13,6 @@
 // dependencies. An async request is done from the next frame on (Engine.Frame).
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Text;
 
 namespace UnityEngine
@@ -51,18 +50,6 @@ namespace UnityEngine
         readonly Dictionary<string, Object> m_Loaded = new Dictionary<string, Object>();
         bool m_Unloaded;
 
-        public static AssetBundle LoadFromFile(string path)
-        {
-            if (!File.Exists(path))
-            {
-                Debug.LogError("Unable to open archive file: " + path);
-                return null;
-            }
-            AssetBundle ab = LoadFromMemory(File.ReadAllBytes(path));
-            ab.name = Path.GetFileName(path);
-            return ab;
-        }
-
         public static AssetBundle LoadFromMemory(byte[] binary)
         {
             var ab = new AssetBundle();
@@ -76,11 +63,6 @@ namespace UnityEngine
                 else if (w[0] == "depends" && w.Length > 1) ab.m_Depends[w[1]] = new List<string>(w).GetRange(2, w.Length - 2);
             }
             return ab;
-        }
-
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path)
-        {
-            return new AssetBundleCreateRequest { m_Bundle = LoadFromFile(path) };
         }
 
         public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary)

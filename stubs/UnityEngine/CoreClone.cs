@@ -8,7 +8,7 @@ namespace UnityEngine
 {
     public static partial class Engine
     {
-        internal static Object Clone(Object original, Transform parent, bool worldStays, bool setPose, Vector3 pos, Quaternion rot)
+        internal static Object Clone(Object original)
         {
             if (!original) throw new ArgumentException("The Object you want to instantiate is null.");
             GameObject src = original as GameObject ?? (original as Component)?.gameObject;
@@ -25,13 +25,6 @@ namespace UnityEngine
             foreach (var pair in map)
                 if (pair.Key is Component c) CopyFields(c, (Component)pair.Value, map);
             root.name = src.name + "(Clone)";
-            Transform t = root.transform;
-            if (parent != null)
-            {
-                if (worldStays) { Vector3 p = t.m_LocalPosition; Quaternion r = t.m_LocalRotation; t.SetParent(parent, false); t.position = p; t.rotation = r; }
-                else t.SetParent(parent, false);
-            }
-            if (setPose) { t.position = pos; t.rotation = rot; }
             foreach (GameObject go in clones)
             {
                 go.m_IsAsset = false;

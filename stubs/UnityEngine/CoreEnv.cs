@@ -16,8 +16,6 @@ namespace UnityEngine
     public sealed partial class Coroutine : YieldInstruction
     {
         internal MonoBehaviour m_Owner;
-        internal IEnumerator m_Root;
-        internal string m_Method;
         internal readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
         internal object m_Wait;
         internal int m_WaitFrame;
@@ -74,8 +72,6 @@ namespace UnityEngine
         public static string persistentDataPath { get; set; }
         public static RuntimePlatform platform { get; set; }
         public static int targetFrameRate { get; set; } = -1;
-        public static bool isEditor { get { return platform == RuntimePlatform.WindowsEditor || platform == RuntimePlatform.OSXEditor || platform == RuntimePlatform.LinuxEditor; } }
-        public static bool isQuitting { get; internal set; }
 
         internal static void ResetPaths()
         {
@@ -85,21 +81,11 @@ namespace UnityEngine
             persistentDataPath = Path.Combine(root, "persistent");
             platform = RuntimePlatform.LinuxPlayer;
             targetFrameRate = -1;
-            isQuitting = false;
-        }
-
-        // Sends OnApplicationQuit to every behaviour; the host's frame loop stops on isQuitting.
-        public static void Quit()
-        {
-            if (isQuitting) return;
-            isQuitting = true;
-            Engine.Broadcast("OnApplicationQuit");
         }
     }
 
     public static partial class SleepTimeout
     {
-        public const int NeverSleep = -1;
         public const int SystemSetting = -2;
     }
 
@@ -126,16 +112,9 @@ namespace UnityEngine
             if (logger.logEnabled) w.WriteLine(level + (message == null ? "Null" : message.ToString()));
         }
         public static void Log(object message) { Write(Console.Out, "", message); }
-        public static void Log(object message, Object context) { Log(message); }
-        public static void LogFormat(string format, params object[] args) { Log(string.Format(format, args)); }
         public static void LogWarning(object message) { Write(Console.Error, "Warning: ", message); }
-        public static void LogWarning(object message, Object context) { LogWarning(message); }
-        public static void LogWarningFormat(string format, params object[] args) { LogWarning(string.Format(format, args)); }
         public static void LogError(object message) { Write(Console.Error, "Error: ", message); }
-        public static void LogError(object message, Object context) { LogError(message); }
-        public static void LogErrorFormat(string format, params object[] args) { LogError(string.Format(format, args)); }
         public static void LogException(Exception e) { Write(Console.Error, "Exception: ", e); }
-        public static void LogException(Exception e, Object context) { LogException(e); }
         public static void Assert(bool condition) { if (!condition) LogError("Assertion failed"); }
     }
 
@@ -158,13 +137,9 @@ namespace UnityEngine
             string file = Path.Combine(RootPath, path + ".prefab");
             if (systemTypeInstance.IsAssignableFrom(typeof(GameObject)) && File.Exists(file))
                 o = new GameObject(Path.GetFileName(path), true);
-            else
-                LoadOther(path, systemTypeInstance, ref o);
             if (o != null) s_Cache[key] = o;
             return o;
         }
-        // Other asset kinds (an area's own stand-in file may implement this).
-        static partial void LoadOther(string path, Type type, ref Object result);
     }
 
     // Records what it is asked to draw (Engine.DrawGizmos clears the record and calls OnDrawGizmos).
@@ -174,14 +149,11 @@ namespace UnityEngine
         {
             public string kind;
             public Vector3 from, to;
-            public float radius;
             public Color color;
         }
         public static readonly List<Call> Calls = new List<Call>();
         public static Color color { get; set; } = Color.white;
         public static void DrawLine(Vector3 from, Vector3 to) { Calls.Add(new Call { kind = "Line", from = from, to = to, color = color }); }
-        public static void DrawSphere(Vector3 center, float radius) { Calls.Add(new Call { kind = "Sphere", from = center, to = center, radius = radius, color = color }); }
-        public static void DrawWireSphere(Vector3 center, float radius) { Calls.Add(new Call { kind = "WireSphere", from = center, to = center, radius = radius, color = color }); }
     }
 
     [AttributeUsage(AttributeTargets.Field)] public sealed partial class SerializeField : Attribute { }
@@ -197,14 +169,12 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class)] public sealed partial class ExecuteInEditMode : Attribute { }
     [AttributeUsage(AttributeTargets.Class)] public sealed partial class DisallowMultipleComponent : Attribute { }
     [AttributeUsage(AttributeTargets.Class)]
-    public sealed partial class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } public AddComponentMenu(string menuName, int order) { } }
+    public sealed partial class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
     // AddComponent adds the required components first.
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed partial class RequireComponent : Attribute
     {
-        internal Type m_Type0, m_Type1, m_Type2;
+        internal Type m_Type0;
         public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
-        public RequireComponent(Type requiredComponent, Type requiredComponent2) { m_Type0 = requiredComponent; m_Type1 = requiredComponent2; }
-        public RequireComponent(Type requiredComponent, Type requiredComponent2, Type requiredComponent3) { m_Type0 = requiredComponent; m_Type1 = requiredComponent2; m_Type2 = requiredComponent3; }
     }
 }

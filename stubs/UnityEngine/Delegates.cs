@@ -1,4 +1,4 @@
-// Stand-in for the engine's nested delegate types that DelegateFactory registers (Camera, Application, AudioClip, RectTransform, Canvas, InputField), LogType, RectOffset and UI.ILayoutElement (types only DelegateFactory names so far).
+// Stand-in for the engine's nested delegate types that DelegateFactory registers (Camera, Application, AudioClip, RectTransform, Canvas, InputField), LogType, RectOffset and UI.ILayoutElement.
 namespace UnityEngine
 {
     public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }

@@ -1,12 +1,12 @@
 // Stand-in for the UnityEngine engine API: the player loop (frames, messages, coroutines, deferred Destroy, Instantiate), driven by the host or a test.
 //
-// Core API summary for the other areas (H1):
+// Host and test API:
 // - Engine.Frame(dt = 0.02f): one frame: Time advances (time, deltaTime = dt * timeScale, frameCount),
-//   pending Start (IEnumerator Start runs as a coroutine), Update, Invoke/InvokeRepeating, coroutines
-//   (yield null / WaitForSeconds / CustomYieldInstruction.keepWaiting / a YieldInstruction whose
-//   internal IsWaiting() says so / a Coroutine / a nested IEnumerator), LateUpdate, OnGUI, WaitForEndOfFrame,
-//   then deferred Destroy. Engine.RunFrames(n, dt). Engine.Reset(): destroys every object and restores
-//   Time, Screen, Application paths/platform, Resources.RootPath (null), Gizmos record.
+//   pending Start (IEnumerator Start runs as a coroutine), Update, InvokeRepeating, coroutines
+//   (yield null / WaitForSeconds / CustomYieldInstruction.keepWaiting / an engine async operation /
+//   a Coroutine / a nested IEnumerator), LateUpdate, OnGUI, WaitForEndOfFrame, then deferred Destroy.
+//   Engine.RunFrames(n, dt). Engine.Reset(): destroys every object and restores Time, Screen,
+//   Application paths/platform, Resources.RootPath (null), the Gizmos record.
 // - Awake/OnEnable run at AddComponent (or when the object becomes active), OnDisable/OnDestroy on
 //   deactivation/destroy; messages are found by name, public or private, up the class chain.
 //   Engine.Broadcast("OnApplicationFocus", true) sends a message to every active behaviour;
@@ -17,13 +17,10 @@
 // - Resources.Load(path): from the folder Resources.RootPath; "<RootPath>/<path>.prefab" (content
 //   ignored) is a placeholder prefab: an asset GameObject (not in the scene, no messages) named after
 //   the file; Instantiate clones it into the scene (copying public/[SerializeField] fields, remapping
-//   references inside the clone). Other asset kinds: implement the partial method Resources.LoadOther.
+//   references inside the clone).
 // - Debug.Log -> stdout, LogWarning/LogError/LogException -> stderr.
-// - Application.Quit() sends OnApplicationQuit and sets Application.isQuitting (the host's loop stops).
 // - Time.realtimeSinceStartup is wall-clock since Reset (settable, so a test can jump ahead);
 //   Time.time advances only with Frame(dt).
-// - Material, TextMesh, UnityAction/UnityAction<T0> (CoreRender.cs) and Canvas/Renderer sorting,
-//   UIBehaviour, CanvasScaler (UI.cs) exist as partial types: extend them, don't redeclare.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -108,12 +105,6 @@ namespace UnityEngine
 
         internal static IEnumerable<GameObject> SceneObjects() { return s_Objects.ToArray(); }
         internal static void Register(GameObject go) { s_Objects.Add(go); }
-        internal static int RootIndex(Transform t)
-        {
-            int i = 0;
-            foreach (GameObject go in s_Objects) { if (go.transform == t) return i; if (go.transform.parent == null) i++; }
-            return -1;
-        }
 
         // Creates a component without messages; a Transform subclass replaces the Transform.
         internal static Component RawAdd(GameObject go, Type type)
@@ -226,7 +217,7 @@ namespace UnityEngine
         static void CallStart(MonoBehaviour b)
         {
             b.m_Started = true;
-            if (Send(b, "Start") is IEnumerator e) StartCoroutine(b, e, "Start");
+            if (Send(b, "Start") is IEnumerator e) StartCoroutine(b, e);
         }
 
         static void RunInvokes(MonoBehaviour b)
@@ -240,10 +231,10 @@ namespace UnityEngine
             }
         }
 
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string method)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
             if (routine == null) return null;
-            var c = new Coroutine { m_Owner = owner, m_Root = routine, m_Method = method };
+            var c = new Coroutine { m_Owner = owner };
             c.m_Stack.Push(routine);
             s_Coroutines.Add(c);
             Step(c);

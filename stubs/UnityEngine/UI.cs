@@ -1,4 +1,4 @@
-// Stand-in for the UnityEngine UI API: Canvas and Renderer sorting, CanvasScaler reference resolution and match (the UI area extends these partial types).
+// Stand-in for the UnityEngine UI API: Canvas and Renderer sorting, CanvasScaler reference resolution and match.
 namespace UnityEngine
 {
     public partial class Canvas : Behaviour

@@ -90,8 +90,6 @@ namespace UnityEngine
 
         private int m_Mask;
 
-        public int value { get { return m_Mask; } set { m_Mask = value; } }
-
         public static int NameToLayer(string layerName)
         {
             return string.IsNullOrEmpty(layerName) ? -1 : Array.IndexOf(builtIn, layerName);

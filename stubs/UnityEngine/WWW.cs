@@ -49,22 +49,13 @@ namespace UnityEngine
         public string url { get; private set; }
         public bool isDone { get { return m_Done; } }
         public string error { get { return m_Done ? m_Error : null; } }
-        public byte[] bytes { get { return m_Done ? m_Bytes : null; } }
         public string text { get { return m_Done && m_Bytes != null ? Encoding.UTF8.GetString(m_Bytes) : string.Empty; } }
         public override bool keepWaiting { get { return !m_Done; } }
     }
 
-    /// <summary>Form fields, URL-encoded into data.</summary>
+    /// <summary>A form without fields (nothing here adds any): its URL-encoded body is empty.</summary>
     public partial class WWWForm
     {
-        readonly StringBuilder m_Fields = new StringBuilder();
-
-        public void AddField(string fieldName, string value)
-        {
-            if (m_Fields.Length > 0) m_Fields.Append('&');
-            m_Fields.Append(Uri.EscapeDataString(fieldName)).Append('=').Append(Uri.EscapeDataString(value ?? string.Empty));
-        }
-
-        public byte[] data { get { return Encoding.UTF8.GetBytes(m_Fields.ToString()); } }
+        public byte[] data { get { return new byte[0]; } }
     }
 }
