@@ -112,7 +112,6 @@ namespace UnityEngine
     public partial class AssetBundleManifest : Object
     {
         readonly Dictionary<string, List<string>> m_Depends;
-        public AssetBundleManifest() : this(new Dictionary<string, List<string>>()) { }
         internal AssetBundleManifest(Dictionary<string, List<string>> depends) { m_Depends = depends; }
 
         public string[] GetAllDependencies(string assetBundleName)
@@ -133,10 +132,9 @@ namespace UnityEngine
 
     public static partial class Resources
     {
-        public static ResourceRequest LoadAsync(string path) { return LoadAsync(path, typeof(Object)); }
-        public static ResourceRequest LoadAsync(string path, Type type)
+        public static ResourceRequest LoadAsync(string path)
         {
-            return new ResourceRequest { m_Asset = Load(path, type) };
+            return new ResourceRequest { m_Asset = Load(path, typeof(Object)) };
         }
 
         // Nothing is held that no one uses: the stand-in keeps no native memory.

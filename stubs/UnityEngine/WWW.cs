@@ -22,7 +22,6 @@ namespace UnityEngine
         /// <summary>A body (even empty) makes it a form POST.</summary>
         public WWW(string url, byte[] postData)
         {
-            this.url = url;
             Task.Run(async () =>
             {
                 try
@@ -46,16 +45,15 @@ namespace UnityEngine
             });
         }
 
-        public string url { get; private set; }
         public bool isDone { get { return m_Done; } }
         public string error { get { return m_Done ? m_Error : null; } }
         public string text { get { return m_Done && m_Bytes != null ? Encoding.UTF8.GetString(m_Bytes) : string.Empty; } }
         public override bool keepWaiting { get { return !m_Done; } }
     }
 
-    /// <summary>A form without fields (nothing here adds any): its URL-encoded body is empty.</summary>
+    /// <summary>A form with no fields: its URL-encoded body is empty.</summary>
     public partial class WWWForm
     {
-        public byte[] data { get { return new byte[0]; } }
+        public byte[] data { get { return Array.Empty<byte>(); } }
     }
 }
