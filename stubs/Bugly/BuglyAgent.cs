@@ -3,8 +3,8 @@ using System;
 
 public static partial class BuglyAgent
 {
-    public static string AppId { get; private set; }
-    public static string UserId { get; private set; }
+    private static string AppId { get; set; }
+    private static string UserId { get; set; }
     private static bool handlerOn;
 
     public static void InitWithAppId(string appId)
