@@ -52,7 +52,7 @@ public class DelegateFactoryTests : IDisposable
         LuaTable button = (LuaTable)lua["button"];
         var onClick = (Action<string>)DelegateFactory.CreateDelegate(typeof(Action<string>), lua.GetFunction("button.onClick"), button);
         onClick("pressed");
-        Assert.Equal("pressed", button["got"]);
+        Assert.Equal("pressed", lua["button.got"]);
     }
 
     [Fact]

@@ -37,9 +37,9 @@ namespace LuaInterface
         }
 
         /// <summary>Raises e as a Lua error when the calling C# function returns this value.</summary>
-        public static int toluaL_exception(IntPtr L, Exception e, object o = null, string msg = null)
+        public static int toluaL_exception(IntPtr L, Exception e)
         {
-            LuaState.pendingError = msg ?? LuaState.ErrorText(e);
+            LuaState.pendingError = LuaState.ErrorText(e);
             return -1;
         }
     }

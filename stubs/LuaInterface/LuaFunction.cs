@@ -127,28 +127,6 @@ namespace LuaInterface
     public class LuaTable : LuaBaseRef
     {
         internal LuaTable(int reference, LuaState state) : base(reference, state) { }
-
-        public object this[string key] { get { return Get(key); } set { Set(key, value); } }
-
-        object Get(object key)
-        {
-            Lua l = luaState.lua;
-            PushRef(l);
-            ToLua.Push(l.Handle, key);
-            luaState.CallCore(l, "get", 2, 1);
-            object o = ToLua.ToObject(l.Handle, -1);
-            l.Pop(1);
-            return o;
-        }
-
-        void Set(object key, object value)
-        {
-            Lua l = luaState.lua;
-            PushRef(l);
-            ToLua.Push(l.Handle, key);
-            ToLua.Push(l.Handle, value);
-            luaState.CallCore(l, "set", 3, 0);
-        }
     }
 
     /// <summary>Target of a delegate built from a Lua function (and self table); the generated *_Event classes derive from it.</summary>

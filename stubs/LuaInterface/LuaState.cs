@@ -14,7 +14,7 @@
 // Class tables: BeginClass(t, base) makes one Lua table per type; it is both the metatable of the type's
 // userdata and the table scripts see in the module. Methods sit in it raw, getters/setters in its ".get"
 // and ".set" tables, the base class table in ".base". A name found in no class of the chain goes to
-// IndexHook / NewIndexHook (static, set from another file), so reflection-based members can be added there.
+// IndexHook / NewIndexHook, which LuaReflection.cs sets to the type's public members.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -37,7 +37,7 @@ namespace LuaInterface
         public Func<string, byte[]> Loader;
 
         internal readonly Lua lua;
-        public IntPtr L { get { return lua.Handle; } }
+        internal IntPtr L { get { return lua.Handle; } }
 
         static readonly Dictionary<IntPtr, LuaState> states = new Dictionary<IntPtr, LuaState>();
         static readonly List<LuaCSFunction> funcs = new List<LuaCSFunction>();
@@ -73,8 +73,6 @@ function core.getpath(name)
   end
   return v
 end
-function core.get(t, k) return t[k] end
-function core.set(t, k, v) t[k] = v end
 function core.wrap(f) return function(...) return ret(f(...)) end end
 core.ubox = setmetatable({}, {__mode = 'v'})
 core.refs = setmetatable({}, {__mode = 'k'})
@@ -230,9 +228,9 @@ core.classmeta = {
             return File.Exists(fileName) ? File.ReadAllBytes(fileName) : null;
         }
 
-        public void DoString(string chunk, string chunkName = "LuaState.cs")
+        public void DoString(string chunk)
         {
-            Run(Encoding.UTF8.GetBytes(chunk), "=" + chunkName);
+            Run(Encoding.UTF8.GetBytes(chunk), "=LuaState.cs");
         }
 
         public void DoFile(string fileName)
@@ -282,15 +280,6 @@ core.classmeta = {
         public object this[string name]
         {
             get { PushPath(name); object o = ToLua.ToObject(L, -1); lua.Pop(1); return o; }
-            set
-            {
-                int dot = name.LastIndexOf('.');
-                if (dot < 0) lua.PushGlobalTable(); else PushPath(name.Substring(0, dot));
-                if (lua.Type(-1) != LuaType.Table) { lua.Pop(1); throw new LuaException("no table for " + name); }
-                lua.PushString(name.Substring(dot + 1));
-                ToLua.Push(L, value);
-                CallCore(lua, "set", 3, 0);
-            }
         }
 
         void PushPath(string name)
@@ -659,10 +648,10 @@ core.classmeta = {
             return sb.ToString();
         }
 
-        public int BeginClass(Type t, Type baseType, string name = null)
+        public int BeginClass(Type t, Type baseType)
         {
             int r = ClassRef(t);
-            if (name == null) name = ClassName(t);
+            string name = ClassName(t);
             lua.RawGetInteger(LuaRegistry.Index, r);
             if (baseType != null) { PushClass(baseType); RawSetField(-2, ".base"); metaCache.Clear(); }
             PushTarget();
