@@ -13,10 +13,6 @@ internal class ObjectPool<T> where T : new()
     private readonly UnityAction<T> m_ActionOnGet;
     private readonly UnityAction<T> m_ActionOnRelease;
 
-    public int countAll { get; private set; }
-    public int countActive { get { return countAll - countInactive; } }
-    public int countInactive { get { return m_Stack.Count; } }
-
     public ObjectPool(UnityAction<T> actionOnGet, UnityAction<T> actionOnRelease)
     {
         m_ActionOnGet = actionOnGet;
@@ -25,16 +21,7 @@ internal class ObjectPool<T> where T : new()
 
     public T Get()
     {
-        T element;
-        if (m_Stack.Count == 0)
-        {
-            element = new T();
-            countAll++;
-        }
-        else
-        {
-            element = m_Stack.Pop();
-        }
+        T element = m_Stack.Count == 0 ? new T() : m_Stack.Pop();
         if (m_ActionOnGet != null)
             m_ActionOnGet(element);
         return element;
