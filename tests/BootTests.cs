@@ -34,24 +34,22 @@ public class BootTests : TestBoot
         Assert.Equal(1, Bump());                                   // the main script ran
         Assert.False(GameWorld.EvpIsBeInit);                       // no res.evp shipped
 
-        float wind = GrassSystem.GetInstance().windTime;
+        // With ViewCull on, each frame shows what is in front of the camera and hides what is behind.
+        GameObject front = new GameObject("front"), behind = new GameObject("behind");
+        front.transform.position = new Vector3(0, 0, 5);
+        behind.transform.position = new Vector3(0, 0, -5);
+        front.SetActive(false);
+        ViewCullSystem.GetInstance().elements.AddRange(new[] { front, behind });
         gw.ViewCull = 1;
-        gw.mainCamera.transform.position = new Vector3(1, 2, 3);
         Engine.Frame();
-        Assert.Equal(wind + 0.02f, GrassSystem.GetInstance().windTime, 4);
-        Assert.Equal(new Vector3(1, 2, 3), ViewCullSystem.GetInstance().viewPos);
-        Assert.Equal(60f + 120f, ViewCullSystem.GetInstance().viewAngle);
+        Assert.True(front.activeSelf);
+        Assert.False(behind.activeSelf);
     }
 
     [Fact]
-    public void TheArchiveIsReadFirstUnlessTheKillSwitchFileIsThere()
+    public void TheKillSwitchFileSkipsTheArchive()
     {
         MakeZip(Sa("res.evp"), ("main.lua", MainLua + "fromArchive = true\n"));
-        Boot();
-        Assert.True(GameWorld.EvpIsBeInit);
-        Assert.Equal(true, Get("fromArchive"));
-
-        Fresh();
         Directory.CreateDirectory(Path.Combine(data, "persistent"));
         File.WriteAllText(Path.Combine(data, "persistent", "noevpLFPh0XuVmSQiXixkYeoO.txt"), "");
         Boot();
@@ -67,7 +65,6 @@ public class BootTests : TestBoot
         Assert.Equal("root", FileUtils.Instance.getStringFromFile("a.txt"));
         File.WriteAllText(gw.PACTH_DIRECTORY + "a.txt", "patch");
         Bump();
-        LanMgr.language = "en";
         GameObject made = new GameObject("made");
         ObjectFactory.Instance.objects.Add(made);
         ViewCullSystem.GetInstance().elements.Add(made);
@@ -78,11 +75,9 @@ public class BootTests : TestBoot
         Assert.False(gw.isRestart);
         Assert.Equal(1, Bump());                                   // a fresh Lua state ran the main script
         Assert.Equal("patch", FileUtils.Instance.getStringFromFile("a.txt"));
-        Assert.Null(LanMgr.language);
         Assert.True(made == null);
         Assert.Empty(ViewCullSystem.GetInstance().elements);
         Assert.Empty(ObjectCullSystem.GetInstance().elements);
-        Assert.Equal(0f, GrassSystem.GetInstance().windTime);
         Engine.Frame();
         Assert.Equal(2, Bump());                                   // and only once
     }

@@ -63,8 +63,11 @@ public class CopyFileTests
         string game = MakeGame(out string noevp);
         Directory.CreateDirectory(Path.Combine(game, "t11_Data", "StreamingAssets", "noevp_pc"));
 
-        RunCopyFile(noevp);
+        Process running = Process.Start("/bin/sleep", "60");
 
+        RunCopyFile(noevp, running.Id.ToString());
+
+        Assert.True(running.WaitForExit(5000));
         string log = File.ReadAllText(Path.Combine(noevp, "error.log"));
         Assert.Contains("game exe not exists", log);
         Directory.Delete(game, true);

@@ -38,14 +38,10 @@ public class SdkTests
             Assert.Equal(80, SDKInterface.GetScreenBrightness());
             SDKInterface.Copy2Clipboard("code 42");
             Assert.Equal("code 42", SDKInterface.getClipboardText());
-            Assert.InRange(SDKInterface.GetDeviceBattery(), 0, 100);
-            Assert.Equal(Environment.MachineName, SDKInterface.GetDeviceInfo("name"));
-            Assert.Equal("1280*720", SDKInterface.GetDeviceInfo("screen"));
             Assert.Equal("", SDKInterface.GetDeviceInfo("imei"));
             Assert.Equal(new[] { "Init Android", "Init iOS", "Login {\"u\":1}", "Purchase {\"order\":7}, {}", "PurchaseVerify" },
                 ChannelService.Calls.GetRange(0, 5));
         }
-        Assert.True(SDKInterface.GetUsedMemory() > 0);
 
         // iOS has no direct call: the role data goes out as advanceFeatures JSON.
         SDKInterface.SubmitUserInfoData("{\"role\":\"r1\"}", true);

@@ -15,7 +15,14 @@ namespace WELROVO.UI
         /// <summary>The one facade (a subclass may hide it with its own).</summary>
         public static Facade Instance
         {
-            get { return instance ?? (instance = new Facade()); }
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new Facade();
+                }
+                return instance;
+            }
         }
 
         protected Facade()

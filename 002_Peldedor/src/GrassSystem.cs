@@ -4,7 +4,11 @@ public class GrassSystem
     private static GrassSystem instance;
     public static GrassSystem GetInstance()
     {
-        return instance ?? (instance = new GrassSystem());
+        if (instance == null)
+        {
+            instance = new GrassSystem();
+        }
+        return instance;
     }
 
     public float windTime;

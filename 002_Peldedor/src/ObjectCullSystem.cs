@@ -7,7 +7,11 @@ public class ObjectCullSystem
     private static ObjectCullSystem instance;
     public static ObjectCullSystem GetInstance()
     {
-        return instance ?? (instance = new ObjectCullSystem());
+        if (instance == null)
+        {
+            instance = new ObjectCullSystem();
+        }
+        return instance;
     }
 
     public List<GameObject> elements = new List<GameObject>();

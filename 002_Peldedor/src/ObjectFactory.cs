@@ -10,7 +10,14 @@ public class ObjectFactory
     private static ObjectFactory instance;
     public static ObjectFactory Instance
     {
-        get { return instance ?? (instance = new ObjectFactory()); }
+        get
+        {
+            if (instance == null)
+            {
+                instance = new ObjectFactory();
+            }
+            return instance;
+        }
     }
 
     public List<GameObject> objects = new List<GameObject>();

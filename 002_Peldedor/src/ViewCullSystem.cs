@@ -9,7 +9,11 @@ public class ViewCullSystem
     private static ViewCullSystem instance;
     public static ViewCullSystem GetInstance()
     {
-        return instance ?? (instance = new ViewCullSystem());
+        if (instance == null)
+        {
+            instance = new ViewCullSystem();
+        }
+        return instance;
     }
 
     public List<GameObject> elements = new List<GameObject>();

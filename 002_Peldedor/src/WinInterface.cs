@@ -11,7 +11,14 @@ public class WinInterface
     private static WinInterface instance;
     public static WinInterface Instance
     {
-        get { return instance ?? (instance = new WinInterface()); }
+        get
+        {
+            if (instance == null)
+            {
+                instance = new WinInterface();
+            }
+            return instance;
+        }
     }
 
     /// <summary>The channel the Windows editor signs in through.</summary>
