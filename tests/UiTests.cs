@@ -303,9 +303,18 @@ public class UiTests : IDisposable
 
     // J19: every assignment of MyText.text reaches the Lua callback. Set while the text is under an
     // inactive parent, the callback makes Common.CheckActive run Awake, so OnDestroy disposes it.
+    // The mesh follows each text set (one quad, 6 stream vertices, per character).
     [Fact]
     public void MyTextReportsChangesAndDisposesItsCallback()
     {
+        var shown = Rect("gold", null, 200, 20).gameObject.AddComponent<MyText>();
+        shown.text = "Gold";
+        Engine.Frame();
+        Assert.Equal(24, shown.renderedVertices.Count);
+        shown.text = "Gold: 250";
+        Engine.Frame();
+        Assert.Equal(54, shown.renderedVertices.Count);
+
         RectTransform hidden = Rect("hidden", null, 100, 100);
         hidden.gameObject.SetActive(false);
         var text = Rect("label", hidden, 100, 20).gameObject.AddComponent<MyText>();

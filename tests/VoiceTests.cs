@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using gcloud_voice;
 using LuaInterface;
 using Peldedor;
@@ -8,37 +10,47 @@ public class VoiceTests
 {
     public VoiceTests() { UnityEngine.Engine.Reset(); }
 
-    [Fact]
-    public void LuaSetsUpTheEngineJoinsARoomAndIsCalledBackOnPoll()
+    /// <summary>Runs the script (which sets code), then Poll; the callbacks the Poll raised, none before it.</summary>
+    static string Step(LuaState L, string script)
     {
+        L.DoString(script + "\nbefore = #log");
+        VoiceManager.Poll();
+        L.DoString("raised = table.concat(log, ',') log = {}");
+        Assert.Equal(0.0, L["code"]);
+        Assert.Equal(0.0, L["before"]);
+        return (string)L["raised"];
+    }
+
+    [Fact]
+    public void LuaJoinsRecordsUploadsDownloadsPlaysAndQuitsCalledBackOnPoll()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "voice_" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
         using LuaState L = new LuaState();
         LuaBinder.Bind(L);
-        L.DoString(@"
+        L.DoString($@"
             voice = Peldedor.VoiceManager.GetEngine()
-            micCode, multiCode = voice:SetMicVolume(80), voice:EnableMultiRoom(true)
-            joined = {}
-            onJoin = function(code, room, memberID) joined[#joined + 1] = room end
+            log, rec, got = {{}}, '{dir}/rec', '{dir}/got'
+            function on(name) return function(code, a, b) log[#log + 1] = name .. ' ' .. a last = b end end
+            onJoin = on('join')
             voice.OnJoinRoomComplete = voice.OnJoinRoomComplete + onJoin
-            joinCode = voice:JoinTeamRoom_Token('team-a', 'token', 5000, 1)
-            before = #joined
+            voice.OnUploadReccordFileComplete = voice.OnUploadReccordFileComplete + on('upload')
+            voice.OnDownloadRecordFileComplete = voice.OnDownloadRecordFileComplete + on('download')
+            voice.OnPlayRecordFilComplete = voice.OnPlayRecordFilComplete + on('play')
+            voice.OnQuitRoomComplete = voice.OnQuitRoomComplete + on('quit')
         ");
-        VoiceManager.Poll();
-        L.DoString(@"
-            after, first = #joined, joined[1]
-            voice.OnJoinRoomComplete = voice.OnJoinRoomComplete - onJoin
-            voice:JoinTeamRoom_Token('team-b', 'token', 5000, 2)
-        ");
-        VoiceManager.Poll();
-        L.DoString("last = #joined");
-        IGCloudVoice engine = VoiceManager.GetEngine();
-        Assert.Equal(0.0, L["micCode"]);
-        Assert.Equal(0.0, L["multiCode"]);
-        Assert.Equal(0.0, L["joinCode"]);
-        Assert.Equal(80, engine.MicVolume);
-        Assert.True(engine.Rooms.ContainsKey("team-a") && engine.Rooms.ContainsKey("team-b"));
-        Assert.Equal(0.0, L["before"]);
-        Assert.Equal(1.0, L["after"]);
-        Assert.Equal("team-a", L["first"]);
-        Assert.Equal(1.0, L["last"]);
+        Assert.Equal("join team-7", Step(L, "code = voice:JoinTeamRoom_Token('team-7', 'token', 5000, 1)"));
+        Assert.Equal("upload " + dir + "/rec", Step(L, "voice:StartRecording(rec) voice:StopRecording() code = voice:UploadRecordedFile(rec, 2, false)"));
+        Assert.Equal(0, new FileInfo(dir + "/rec").Length);
+        Assert.Equal("download " + dir + "/got", Step(L, "code = voice:DownloadRecordedFile(last, got, 3, false)"));
+        Assert.Equal("play " + dir + "/got", Step(L, "code = voice:PlayRecordedFile(got) missing = voice:PlayRecordedFile(rec .. 'x')"));
+        Assert.Equal((double)GCloudVoiceErr.GCLOUD_VOICE_PATH_ACCESS_ERR, L["missing"]);
+        Assert.Equal("quit team-7", Step(L, "code = voice:QuitRoom('team-7', 5000) again = voice:QuitRoom('team-7', 5000)"));
+        Assert.Equal((double)GCloudVoiceErr.GCLOUD_VOICE_NOT_IN_ROOM, L["again"]);
+        Assert.Equal("join team-9", Step(L, "code = voice:JoinTeamRoom_Token('team-9', 'token', 5000, 4)"));
+        // A handler taken off is not called again.
+        Assert.Equal("quit team-9", Step(L, @"voice.OnJoinRoomComplete = voice.OnJoinRoomComplete - onJoin
+            voice:QuitRoom('team-9', 5000) code = voice:JoinTeamRoom_Token('team-7', 'token', 5000, 5)"));
+        Directory.Delete(dir, true);
     }
 }

@@ -68,6 +68,7 @@ public class MyText : Text
         {
             // Fires on every assignment, including an unchanged value or null.
             m_Text = value;
+            SetVerticesDirty();
             if (cs_OnTextChange != null)
             {
                 cs_OnTextChange(m_Text);

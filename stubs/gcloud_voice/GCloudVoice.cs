@@ -1,6 +1,7 @@
 // Stand-in for the GCloudVoice SDK (gcloud_voice): a local voice engine that answers success codes, keeps its settings and raises completions on Poll.
 using System;
 using System.Collections.Generic;
+using System.IO;
 #pragma warning disable CS0067 // events the stand-in never raises (the SDK raises them from its own service)
 
 namespace gcloud_voice
@@ -78,9 +79,11 @@ namespace gcloud_voice
 
         // Completions wait here until Poll, as the SDK delivers them from its poll.
         protected void Joined(string room, int id) { pending.Enqueue(() => OnJoinRoomComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_JOINROOM_SUCC, room, id)); }
+        protected void Left(string room, int id) { pending.Enqueue(() => OnQuitRoomComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_QUITROOM_SUCC, room, id)); }
         protected void KeyApplied() { pending.Enqueue(() => OnApplyMessageKeyComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_MESSAGE_KEY_APPLIED_SUCC)); }
         protected void Uploaded(string path, string id) { pending.Enqueue(() => OnUploadReccordFileComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_UPLOAD_RECORD_DONE, path, id)); }
         protected void Downloaded(string path, string id) { pending.Enqueue(() => OnDownloadRecordFileComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_DOWNLOAD_RECORD_DONE, path, id)); }
+        protected void Played(string path) { pending.Enqueue(() => OnPlayRecordFilComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_PLAYFILE_DONE, path)); }
         protected void Converted(string id) { pending.Enqueue(() => OnSpeechToText?.Invoke(GCloudVoiceCompleteCode.GV_ON_STT_SUCC, id, "")); }
         protected void Reported(string info) { pending.Enqueue(() => OnReportPlayer?.Invoke(GCloudVoiceCompleteCode.GV_ON_REPORT_SUCC, info)); }
         protected void Translated(string text) { pending.Enqueue(() => OnSpeechTranslate?.Invoke(GCloudVoiceCompleteCode.GV_ON_TRANSLATE_SUCC, text, text, "", 0)); }
@@ -94,17 +97,18 @@ namespace gcloud_voice
         }
     }
 
-    /// <summary>The SDK's extension calls. Setters keep their values, rooms joined are tracked.</summary>
+    /// <summary>The SDK's extension calls. Setters keep their values, rooms joined are tracked, uploaded files are kept by their id.</summary>
     public partial class IGCloudVoiceExtension : IGCloudVoiceNotify
     {
-        const int SUCC = (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC;
+        protected const int SUCC = (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC;
         public readonly Dictionary<string, bool[]> Rooms = new Dictionary<string, bool[]>(); // room -> {mic, speaker}
         public bool MultiRoom, SpeakerOn, NativeBGM, Reverb, DataFree, Log, CivilVoice, Saving;
         public int MicVolume = 100, SpeakerVolume = 100, BGMVolume = 100, BGMState, ReverbMode, BitRate, ReportBufferTime, RecSaveHours;
         public string BGMPath, ServerInfo;
         public SoundEffects Effect = SoundEffects.GVSE_NO_EFFECT;
-        const int MemberId = 1;
+        protected const int MemberId = 1;
         int files;
+        readonly Dictionary<string, byte[]> uploaded = new Dictionary<string, byte[]>();
 
         int Join(string roomName)
         {
@@ -165,8 +169,25 @@ namespace gcloud_voice
         public int EnableLog(bool bEnable) { Log = bEnable; return SUCC; }
         public int SetAudience(int[] anchors, string roomName) { return Rooms.ContainsKey(roomName ?? "") ? SUCC : (int)GCloudVoiceErr.GCLOUD_VOICE_NOT_IN_ROOM; }
         public int ForbidMemberVoice(int memberID, bool enable, string roomName) { return Rooms.ContainsKey(roomName ?? "") ? SUCC : (int)GCloudVoiceErr.GCLOUD_VOICE_NOT_IN_ROOM; }
-        public int UploadRecordedFile(string recordFileParam, int requestId, bool highQuality) { Uploaded(recordFileParam, "file" + (++files)); return SUCC; }
-        public int DownloadRecordedFile(string fileID, string thirdFile, int requestId, bool highQuality) { Downloaded(thirdFile, fileID); return SUCC; }
+
+        public int UploadRecordedFile(string recordFileParam, int requestId, bool highQuality)
+        {
+            if (!File.Exists(recordFileParam)) return (int)GCloudVoiceErr.GCLOUD_VOICE_PATH_ACCESS_ERR;
+            string id = "file" + (++files);
+            uploaded[id] = File.ReadAllBytes(recordFileParam);
+            Uploaded(recordFileParam, id);
+            return SUCC;
+        }
+
+        /// <summary>Writes the file uploaded under fileID at thirdFile.</summary>
+        public int DownloadRecordedFile(string fileID, string thirdFile, int requestId, bool highQuality)
+        {
+            if (!uploaded.TryGetValue(fileID ?? "", out byte[] data)) return (int)GCloudVoiceErr.GCLOUD_VOICE_PARAM_INVALID;
+            File.WriteAllBytes(thirdFile, data);
+            Downloaded(thirdFile, fileID);
+            return SUCC;
+        }
+
         public int GetFileParam(string fileParam, int[] intParam, float[] floatParam) { return SUCC; }
         public int SetReportBufferTime(int _seconds) { ReportBufferTime = _seconds; return SUCC; }
         public int SetReportedPlayerInfo(string[] openIDs, int[] roles, int size) { return SUCC; }
@@ -194,10 +215,37 @@ namespace gcloud_voice
         public int EnableCivilVoice(bool bEnableCivilVoice) { CivilVoice = bEnableCivilVoice; return SUCC; }
     }
 
-    /// <summary>The engine: Poll raises the queued completions.</summary>
+    /// <summary>The engine: rooms are left, messages recorded and played here; Poll raises the queued completions.</summary>
     public partial class IGCloudVoice : IGCloudVoiceExtension
     {
+        string recording;
+
         public int Poll() { return RaisePending(); }
+
+        public int QuitRoom(string roomName, int msTimeout)
+        {
+            if (!Rooms.Remove(roomName ?? "")) return (int)GCloudVoiceErr.GCLOUD_VOICE_NOT_IN_ROOM;
+            Left(roomName, MemberId);
+            return SUCC;
+        }
+
+        public int StartRecording(string filePath) { recording = filePath; return SUCC; }
+
+        // No microphone here: what is recorded is silence, an empty file.
+        public int StopRecording()
+        {
+            if (recording == null) return (int)GCloudVoiceErr.GCLOUD_VOICE_RECORDING_ERR;
+            File.WriteAllBytes(recording, new byte[0]);
+            recording = null;
+            return SUCC;
+        }
+
+        public int PlayRecordedFile(string filePath)
+        {
+            if (!File.Exists(filePath)) return (int)GCloudVoiceErr.GCLOUD_VOICE_PATH_ACCESS_ERR;
+            Played(filePath);
+            return SUCC;
+        }
     }
 
     public static class GCloudVoice
