@@ -92,6 +92,21 @@ public class AssetTests : TestBoot
         Assert.False(rm.IsExist("font/simhei"));
         Assert.Null(rm.GetCacheObject("ui/panel", ""));
         Assert.Equal(new[] { "art/common", "font/simhei", "art/shader/ui" }, rm.GetDependFileArray("ui/panel"));
+
+        // The Android player loads them from its package (the logo at boot too), the archive in it first.
+        Write("prefab/ui/loading/logo", "asset logo");
+        MakeZip(Sa("res.evp"), ("ui/list", "asset packed"));
+        Fresh();
+        typeof(ResourceMgr).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        BootAndroid();
+        rm = ResourceMgr.Instance;
+        Assert.NotNull(GameObject.Find("UI/Canvas/logo"));
+        got.Clear();
+        ResourceMgr.Load("ui/panel", "", typeof(GameObject), Record, "panel");
+        ResourceMgr.Load("ui/list", "packed", typeof(GameObject), Record, "list");
+        Engine.RunFrames(4);
+        got.Sort();
+        Assert.Equal(new[] { "list:packed", "panel:panel" }, got);
     }
 
     [Fact]

@@ -91,6 +91,13 @@ public class FileTests : TestBoot
         Assert.False(fu.isFileExist("assets/bin/Data/x"));
         Assert.True(fu.isFileExist("assets/a.txt"));
         Assert.Null(fu.getFileData("missing.txt"));
+
+        // The Android player's boot runs the packaged main script and opens the archive in the package.
+        MakeZip(Sa("res.evp"), ("evp.txt", "only in the archive"));
+        BootAndroid();
+        Assert.True(GameWorld.EvpIsBeInit);
+        Assert.Equal("only in the archive", FileUtils.Instance.getStringFromFile("evp.txt"));
+        Assert.Equal(1, System.Convert.ToInt32(GameFacade.Instance.GetLuaManager_ev().CallFunction("Bump")[0]));
     }
 
     static void ReloadSettings()

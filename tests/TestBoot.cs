@@ -48,9 +48,23 @@ public abstract class TestBoot : IDisposable
         GameWorld.EvpIsBeInit = false;
     }
 
-    protected GameWorld Boot()
+    protected GameWorld Boot() { return Boot(data, RuntimePlatform.OSXPlayer); }
+
+    /// <summary>The Android player's boot: Application.dataPath is the package game.apk holding StreamingAssets/** as assets/**.</summary>
+    protected GameWorld BootAndroid()
     {
-        ExampleHost.SetPaths(data, Path.Combine(data, "persistent"), RuntimePlatform.OSXPlayer);
+        string apk = Path.Combine(data, "game.apk");
+        using (ZipArchive z = ZipFile.Open(apk, ZipArchiveMode.Create))
+        {
+            foreach (string f in Directory.GetFiles(Sa(""), "*", SearchOption.AllDirectories))
+                z.CreateEntryFromFile(f, "assets/" + Path.GetRelativePath(Sa(""), f));
+        }
+        return Boot(apk, RuntimePlatform.Android);
+    }
+
+    GameWorld Boot(string dataPath, RuntimePlatform platform)
+    {
+        ExampleHost.SetPaths(dataPath, Path.Combine(data, "persistent"), platform);
         GameWorld gw = ExampleHost.BuildScene();
         Assert.True(ExampleHost.RunBoot());
         return gw;

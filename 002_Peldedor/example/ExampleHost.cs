@@ -4,11 +4,14 @@ using UnityEngine;
 /// <summary>The engine's part in the example: paths and platform, the boot scene, the frames.</summary>
 public static class ExampleHost
 {
-    /// <summary>data: the folder holding StreamingAssets and Resources; persistent: the writable folder.</summary>
+    /// <summary>
+    /// data: the folder holding StreamingAssets and Resources (on Android the package, a zip with StreamingAssets
+    /// as assets/); persistent: the writable folder.
+    /// </summary>
     public static void SetPaths(string data, string persistent, RuntimePlatform platform)
     {
         Application.dataPath = data;
-        Application.streamingAssetsPath = Path.Combine(data, "StreamingAssets");
+        Application.streamingAssetsPath = platform == RuntimePlatform.Android ? "jar:file://" + data + "!/assets" : Path.Combine(data, "StreamingAssets");
         Application.persistentDataPath = persistent;
         Application.platform = platform;
         Resources.RootPath = Path.Combine(data, "Resources");

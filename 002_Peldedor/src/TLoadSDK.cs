@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Loads asset bundles from the paths FileUtils gives (an archive entry name or a file on the search
-/// paths).
+/// paths). On Android a bundle outside the writable folder comes as "&lt;package&gt;!&lt;name&gt;": an archive
+/// entry name is read as that name, a file in the package (assets/...) the engine loads.
 /// </summary>
 public partial class TLoadSDK
 {
@@ -28,14 +29,27 @@ public partial class TLoadSDK
     /// <summary>The bundle at fullPath; null when it can't be read.</summary>
     public AssetBundle TLoadAssetBundle(string fullPath)
     {
-        byte[] bytes = Peldedor.FileUtils.Instance.getFileData(fullPath);
+        string file = FileToRead(fullPath);
+        if (file == null) return AssetBundle.LoadFromFile(fullPath);
+        byte[] bytes = Peldedor.FileUtils.Instance.getFileData(file);
         return bytes == null ? null : AssetBundle.LoadFromMemory(bytes);
     }
 
     /// <summary>The request creating the bundle at fullPath; null when it can't be read.</summary>
     public AssetBundleCreateRequest TLoadAssetBundleAsync(string fullPath)
     {
-        byte[] bytes = Peldedor.FileUtils.Instance.getFileData(fullPath);
+        string file = FileToRead(fullPath);
+        if (file == null) return AssetBundle.LoadFromFileAsync(fullPath);
+        byte[] bytes = Peldedor.FileUtils.Instance.getFileData(file);
         return bytes == null ? null : AssetBundle.LoadFromMemoryAsync(bytes);
+    }
+
+    /// <summary>What FileUtils reads (the archive first): fullPath, or the name after "&lt;package&gt;!"; null for a file in the package.</summary>
+    static string FileToRead(string fullPath)
+    {
+        string package = Application.dataPath + "!";
+        if (!fullPath.StartsWith(package)) return fullPath;
+        string name = fullPath.Substring(package.Length);
+        return name.StartsWith("assets/") ? null : name;
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for tolua#'s LuaInterface runtime: the ev_EVP_* calls of the packed archive res.evp, reading a zip archive through DotNetZip.
 //
-// Open the archive once at boot:  LuaDLL.ev_EVP_Open(fullPathOfZip)  -> true when it opened (a later open replaces it).
+// Open the archive once at boot:  LuaDLL.ev_EVP_Open(fullPathOfZip or "apk:<name>")  -> true when it opened (a later open replaces it).
 // Entry names are matched lower-case with '/' separators ("lua/main.lua"). A stream handle (IntPtr, never Zero)
 // holds the whole entry in memory. ev_EVP_File_OpenReadAsyn reads the entry and calls readcb at once with a
 // memory-stream handle, which is closed when readcb returns.
@@ -25,8 +25,10 @@ namespace LuaInterface
             lock (evpLock)
             {
                 ev_EVP_Close();
-                if (!File.Exists(zipPath)) return false;
-                try { evpZip = ZipFile.Read(zipPath); }
+                // "apk:<name>" is <name> in StreamingAssets inside the Android package: its entry assets/<name>.
+                byte[] inPackage = zipPath.StartsWith("apk:") ? UnityEngine.Application.ReadFile(UnityEngine.Application.dataPath + "!assets/" + zipPath.Substring(4)) : null;
+                if (inPackage == null && !File.Exists(zipPath)) return false;
+                try { evpZip = inPackage != null ? ZipFile.Read(new MemoryStream(inPackage)) : ZipFile.Read(zipPath); }
                 catch (Exception) { return false; }
                 foreach (ZipEntry e in evpZip.Entries)
                     if (!e.IsDirectory) evpEntries[Key(e.FileName)] = e;

@@ -1,5 +1,8 @@
 // Stand-in for the UnityEngine engine API: asset bundles in a plain text format, their async requests, Resources.LoadAsync/UnloadUnusedAssets.
 //
+// A path "<package>!<entry>", with <package> the Android package at Application.dataPath (a zip), is the
+// engine's form for a file inside the package: LoadFromFile reads that entry (Application.ReadFile).
+//
 // Asset bundle format (the stand-in's own; no project file parses bundles). A bundle file is
 // UTF-8 text, one entry a line; blank lines and lines starting with '#' are skipped:
 //   asset <name>                 the bundle holds an asset <name>. LoadAsset(name, type) matches the
@@ -13,7 +16,9 @@
 // dependencies. An async request is done from the next frame on (Engine.Frame).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Text;
+using Ionic.Zip;
 
 namespace UnityEngine
 {
@@ -68,6 +73,23 @@ namespace UnityEngine
         public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary)
         {
             return new AssetBundleCreateRequest { m_Bundle = LoadFromMemory(binary) };
+        }
+
+        /// <summary>The bundle in the file (or package entry) at path; null when there is none.</summary>
+        public static AssetBundle LoadFromFile(string path)
+        {
+            byte[] binary = Application.ReadFile(path);
+            if (binary == null)
+            {
+                Debug.LogError("Unable to open archive file: " + path);
+                return null;
+            }
+            return LoadFromMemory(binary);
+        }
+
+        public static AssetBundleCreateRequest LoadFromFileAsync(string path)
+        {
+            return new AssetBundleCreateRequest { m_Bundle = LoadFromFile(path) };
         }
 
         public bool isStreamedSceneAssetBundle { get { return m_Scenes.Count > 0; } }
@@ -127,6 +149,24 @@ namespace UnityEngine
                     if (d != assetBundleName && !all.Contains(d)) { all.Add(d); todo.Push(d); }
             }
             return all.ToArray();
+        }
+    }
+
+    public static partial class Application
+    {
+        /// <summary>The file at path, or the entry of "&lt;package&gt;!&lt;entry&gt;" in the package; null when there is none.</summary>
+        internal static byte[] ReadFile(string path)
+        {
+            if (!path.StartsWith(dataPath + "!")) return File.Exists(path) ? File.ReadAllBytes(path) : null;
+            if (!File.Exists(dataPath)) return null;
+            using (ZipFile package = ZipFile.Read(dataPath))
+            {
+                ZipEntry e = package[path.Substring(dataPath.Length + 1)];
+                if (e == null) return null;
+                MemoryStream ms = new MemoryStream();
+                e.Extract(ms);
+                return ms.ToArray();
+            }
         }
     }
 
