@@ -34,10 +34,19 @@ public class WinInterface
         }
     }
 
+    [DllImport("user32.dll", CharSet = CharSet.Unicode)]
+    private static extern int MessageBox(IntPtr hWnd, string text, string caption, uint type);
+
     /// <summary>Tells the player the update copy failed (a message box in the Windows player).</summary>
     public void ShowUpdateFailedTip()
     {
-        Debug.LogError("Update failed: please check the write permission and the free disk space.");
+        const string tip = "Update failed: please check the write permission and the free disk space.";
+        Debug.LogError(tip);
+        if (OperatingSystem.IsWindows())
+        {
+            // 0x10: MB_ICONERROR with the OK button.
+            MessageBox(IntPtr.Zero, tip, "Update failed", 0x10);
+        }
     }
 
     /// <summary>"did" and "name" give this machine's name, "model" the OS; other keys give "".</summary>
