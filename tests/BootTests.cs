@@ -10,8 +10,6 @@ using Xunit;
 
 public class BootTests : TestBoot
 {
-    static LuaManager_ev Lua { get { return GameFacade.Instance.GetLuaManager_ev(); } }
-    static object Get(string name) { return Lua.CallFunction("Get", name)[0]; }
     static LuaFunction Cb(string name) { return (LuaFunction)Lua.CallFunction("Cb", name)[0]; }
     static int Bump() { return Convert.ToInt32(Lua.CallFunction("Bump")[0]); }
 
@@ -146,6 +144,8 @@ public class BootTests : TestBoot
     [Fact]
     public void ScriptServicesAnswerTheScripts()
     {
+        File.WriteAllText(Sa("Main.lua"), MainLua + "function Refs() return Peldedor.GameWorld.CheckObject(kept) end\n"
+            + "function Quiet() Peldedor.GameWorld.DebugLogToggle(false) print('hidden') Peldedor.GameWorld.DebugLogToggle(true) print('shown') end\n");
         GameWorld gw = Boot();
         GameWorld.SetCustomData("k", "v");
         Assert.Equal("v", GameWorld.GetCustomData("k"));
@@ -172,8 +172,7 @@ public class BootTests : TestBoot
         GameWorld.CheckObject(gw, out refs);
         Assert.Equal(0, refs);
         Lua.CallFunction("Keep", gw);
-        GameWorld.CheckObject(gw, out refs);
-        Assert.Equal(1, refs);
+        Assert.Equal(1, Convert.ToInt32(Lua.CallFunction("Refs")[0]));   // the out value, as a script gets it
 
         StringWriter output = new StringWriter();
         TextWriter stdout = Console.Out;
@@ -182,12 +181,11 @@ public class BootTests : TestBoot
         {
             Peldedor.PlayerPrefs.SetString("USERDATA", "{\"version\":\"b6\"}");
             gw.CheckBigVersion();
-            GameWorld.DebugLogToggle(false);
-            UnityEngine.Debug.Log("hidden");
-            GameWorld.DebugLogToggle(true);
+            Lua.CallFunction("Quiet");
         }
         finally { Console.SetOut(stdout); }
         Assert.Contains("local version: b6 file version: b7", output.ToString());
+        Assert.Contains("shown", output.ToString());
         Assert.DoesNotContain("hidden", output.ToString());
 
         gw.cleanPackDirectory();

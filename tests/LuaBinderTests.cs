@@ -6,28 +6,12 @@ using UnityEngine.Events;
 using Xunit;
 
 /// <summary>J32: LuaBinder.Bind fills a fresh state with the modules, types, delegate constructors and preloads scripts use.</summary>
-public class LuaBinderTests
+public class LuaBinderTests : TestBoot
 {
-    public LuaBinderTests() { UnityEngine.Engine.Reset(); }
-
-    static LuaState Bound(out string log)
-    {
-        TextWriter console = Console.Out;
-        StringWriter w = new StringWriter();
-        Console.SetOut(w);
-        LuaState L = new LuaState();
-        try { LuaBinder.Bind(L); } finally { Console.SetOut(console); }
-        log = w.ToString();
-        return L;
-    }
-
     [Fact]
     public void ScriptsReachTypesEnumsDelegatesAndPreloadsByLuaBindersNames()
     {
-        string log;
-        using LuaState L = Bound(out log);
-        Assert.Contains("Register lua type cost time", log);
-        L.DoString(@"
+        File.WriteAllText(Sa("Main.lua"), MainLua + @"
             assert(UnityEngine.UI.Text and Peldedor.UIWrapContent and System.Collections.Generic.List_int)
             portrait = UnityEngine.DeviceOrientation.Portrait
             faceUp = UnityEngine.DeviceOrientation.IntToEnum(5)
@@ -37,22 +21,30 @@ public class LuaBinderTests
             local go = UnityEngine.GameObject('hero')
             go:SetActive(false)
             name, active = go.name, go.activeSelf
-        ");
-        Assert.Equal(DeviceOrientation.Portrait, L["portrait"]);
-        Assert.Equal(DeviceOrientation.FaceUp, L["faceUp"]);
-        ((UnityAction<bool>)L["onToggle"])(true);
-        Assert.Equal(true, L["toggled"]);
-        Assert.Equal(true, L["sameTable"]);
-        Assert.Equal("hero", L["name"]);
-        Assert.Equal(false, L["active"]);
+            button = go:AddComponent(typeof(Peldedor.MyButton))
+            found = go:GetComponent(typeof(Peldedor.MyButton))");
+        TextWriter console = Console.Out;
+        StringWriter log = new StringWriter();
+        Console.SetOut(log);
+        try { Boot(); } finally { Console.SetOut(console); }
+        Assert.Contains("Register lua type cost time", log.ToString());
+        Assert.Equal(DeviceOrientation.Portrait, Get("portrait"));
+        Assert.Equal(DeviceOrientation.FaceUp, Get("faceUp"));
+        ((UnityAction<bool>)Get("onToggle"))(true);
+        Assert.Equal(true, Get("toggled"));
+        Assert.Equal(true, Get("sameTable"));
+        Assert.Equal("hero", Get("name"));
+        Assert.Equal(false, Get("active"));
+        Assert.IsType<Peldedor.MyButton>(Get("button"));
+        Assert.Same(Get("button"), Get("found"));
     }
 
     /// <summary>A wrong argument to a wrap (the voice wrap of J33) or to a reflected member, and a plain assignment to an event, are Lua errors; the state stays usable.</summary>
     [Fact]
     public void WrongArgumentsToAWrapOrAReflectedMemberRaiseLuaErrors()
     {
-        string log;
-        using LuaState L = Bound(out log);
+        using LuaState L = new LuaState();
+        LuaBinder.Bind(L);
         int volume = Peldedor.VoiceManager.GetEngine().MicVolume;
         L.DoString(@"
             local voice = Peldedor.VoiceManager.GetEngine()

@@ -2,59 +2,38 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using System.Threading;
-using LuaInterface;
 using Peldedor;
 using Xunit;
 
-public class LuaTests : IDisposable
+// J7 from the booted main script, polled from its own Update (LuaLooper's frame calls); J8 LuaFile.
+public class LuaTests : TestBoot
 {
-    readonly LuaState lua = new LuaState();
-    readonly string dir = Path.Combine(Path.GetTempPath(), "lua_" + Guid.NewGuid().ToString("N"));
-
-    public LuaTests()
-    {
-        UnityEngine.Engine.Reset();
-        Directory.CreateDirectory(dir);
-    }
-
-    public void Dispose()
-    {
-        lua.Dispose();
-        Directory.Delete(dir, true);
-    }
-
-    static bool Poll(Md5Async md5)
-    {
-        for (int i = 0; i < 500; i++)
-        {
-            if (md5.RunCallback()) return true;
-            Thread.Sleep(10);
-        }
-        return false;
-    }
-
     [Fact]
-    public void Md5FilesCallsTheLuaFunctionOnceWithTheHexList()
+    public void Md5FilesCallsTheScriptOnceWithTheHexListPolledFromItsUpdateAfterARestart()
     {
-        string file = Path.Combine(dir, "a.txt");
-        File.WriteAllText(file, "abc");
-        lua.DoString("calls = 0 function onMd5(list) calls = calls + 1 got = list end");
-        LuaFunction fn = lua.GetFunction("onMd5");
-        var md5 = new Md5Async();
+        File.WriteAllText(Sa("a.txt"), "abc");
+        File.WriteAllText(Sa("Main.lua"), MainLua + @"
+            function Md5(a, b) md5 = Peldedor.Md5Async.New() md5:md5Files({a, b}, function(list) calls = (calls or 0) + 1 got = list end) end
+            function Update(dt, unscaled) if md5 then md5:RunCallback() end end
+            function LateUpdate() late = true end
+            function FixedUpdate(dt) fixedDt = dt end");
+        GameWorld gw = Boot();
+        gw.isRestart = true;                                       // the frame calls go on with the fresh state
+        UnityEngine.Engine.Frame();
 
-        md5.md5Files(new[] { file, Path.Combine(dir, "missing.txt") }, fn);
-
-        Assert.True(Poll(md5));
-        Assert.False(md5.RunCallback());
-        Assert.Equal(1.0, lua["calls"]);
-        Assert.Equal(new List<string> { "900150983cd24fb0d6963f7d28e17f72", "" }, lua["got"]);
+        Lua.CallFunction("Md5", Sa("a.txt"), Sa("missing.txt"));
+        Assert.True(FramesUntil(() => Get("got") != null));
+        UnityEngine.Engine.RunFrames(2);
+        Assert.Equal(1.0, Get("calls"));
+        Assert.Equal(new List<string> { "900150983cd24fb0d6963f7d28e17f72", "" }, Get("got"));
+        Assert.Equal(true, Get("late"));
+        Assert.Equal(0.02, Convert.ToDouble(Get("fixedDt")), 4);
     }
 
     [Fact]
     public void LuaFileOpensWritesReadsAndSeeks()
     {
-        string p = Path.Combine(dir, "f.txt");
+        string p = Path.Combine(data, "f.txt");
         var f = new LuaFile();
         Assert.False(f.open(p, "r"));
         Assert.True(f.open(p, "w"));

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using ChannelSDK;
-using LuaInterface;
 using UnityEngine;
 using Xunit;
 
 // J31: SDKInterface's platform dispatch to the bridges over the channel SDK stand-in, the HTTP log
 // queue, the SDK -> Lua callbacks.
-public class SdkTests
+public class SdkTests : TestBoot
 {
     public SdkTests() { Engine.Reset(); ChannelService.Calls.Clear(); }
 
@@ -96,24 +96,19 @@ public class SdkTests
     [Fact]
     public void SdkCallbacksReachTheirLuaFunction()
     {
-        SDKInterface sdk = Sdk(RuntimePlatform.Android);
-        var lua = new LuaState();
-        try
-        {
-            lua.DoString("function onLogin(s) login = s end function other(s) login = 'other' end");
-            Func<string, SDKInterface.EventCallBack> fn = name =>
-                (SDKInterface.EventCallBack)DelegateFactory.CreateDelegate(typeof(SDKInterface.EventCallBack), lua.GetFunction(name));
-            Assert.True(sdk.AddLuaCallBack("onLogin", fn("onLogin")));
-            Assert.False(sdk.AddLuaCallBack("onLogin", fn("other")));   // the first registration stays
-            sdk.CallluaCallBack("onLogin|uid=1|ok");
-            Assert.Equal("uid=1|ok", lua["login"]);
-            sdk.RemoveLuaCallBack("onLogin");
-            sdk.CallluaCallBack("onLogin|removed");
-            Assert.True(sdk.AddLuaCallBack("onLogin", fn("other")));
-            sdk.ClearAll();
-            sdk.CallluaCallBack("onLogin|cleared");
-            Assert.Equal("uid=1|ok", lua["login"]);
-        }
-        finally { lua.Dispose(); }
+        File.WriteAllText(Sa("Main.lua"), MainLua
+            + "function Add(tag) return SDKInterface.Instance:AddLuaCallBack('onLogin', function(s) login = tag .. s end) end\n");
+        Boot();
+        SDKInterface sdk = SDKInterface.Instance;
+        Assert.Equal(true, Lua.CallFunction("Add", "")[0]);
+        Assert.Equal(false, Lua.CallFunction("Add", "other ")[0]);   // the first registration stays
+        sdk.CallluaCallBack("onLogin|uid=1|ok");
+        Assert.Equal("uid=1|ok", Get("login"));
+        sdk.RemoveLuaCallBack("onLogin");
+        sdk.CallluaCallBack("onLogin|removed");
+        Assert.Equal(true, Lua.CallFunction("Add", "other ")[0]);
+        sdk.ClearAll();
+        sdk.CallluaCallBack("onLogin|cleared");
+        Assert.Equal("uid=1|ok", Get("login"));
     }
 }

@@ -7,32 +7,19 @@ using LuaInterface;
 
 /// <summary>
 /// Registers an enum the way UnityEngine_DeviceOrientationWrap does: each value as a read-only var,
-/// then IntToEnum. The functions are made once per enum type and reused by every later state (a
-/// Lua state keeps each function it is given for the life of the process).
+/// then IntToEnum.
 /// </summary>
 public static class LuaWrapEnum
 {
-	static readonly System.Collections.Generic.Dictionary<System.Type, LuaCSFunction[]> made = new System.Collections.Generic.Dictionary<System.Type, LuaCSFunction[]>();
-
 	public static void Register(LuaState L, System.Type t)
 	{
-		string[] names = System.Enum.GetNames(t);
-		LuaCSFunction[] fns;
-		lock (made)
-			if (!made.TryGetValue(t, out fns))
-			{
-				fns = new LuaCSFunction[names.Length + 1];
-				for (int i = 0; i < names.Length; i++)
-				{
-					System.Enum value = (System.Enum)System.Enum.Parse(t, names[i]);
-					fns[i] = l => { ToLua.Push(l, value); return 1; };
-				}
-				fns[names.Length] = l => { ToLua.Push(l, (System.Enum)System.Enum.ToObject(t, (int)LuaDLL.lua_tonumber(l, 1))); return 1; };
-				made[t] = fns;
-			}
 		L.BeginEnum(t);
-		for (int i = 0; i < names.Length; i++) L.RegVar(names[i], fns[i], null);
-		L.RegFunction("IntToEnum", fns[names.Length]);
+		foreach (string name in System.Enum.GetNames(t))
+		{
+			System.Enum value = (System.Enum)System.Enum.Parse(t, name);
+			L.RegVar(name, l => { ToLua.Push(l, value); return 1; }, null);
+		}
+		L.RegFunction("IntToEnum", l => { ToLua.Push(l, (System.Enum)System.Enum.ToObject(t, (int)LuaDLL.lua_tonumber(l, 1))); return 1; });
 		L.EndEnum();
 	}
 }

@@ -25,7 +25,7 @@ namespace LuaInterface
 
     public static class Debugger
     {
-        public static void Log(string fmt, params object[] args) { Console.WriteLine(args.Length == 0 ? fmt : string.Format(fmt, args)); }
+        public static void Log(string fmt, params object[] args) { UnityEngine.Debug.Log(args.Length == 0 ? fmt : string.Format(fmt, args)); }
     }
 
     public enum EventOp { None = 0, Add = 1, Sub = 2 }

@@ -85,7 +85,9 @@ namespace LuaInterface
                 bool instance = !m.IsStatic && !(m is ConstructorInfo);
                 if (instance && !t.IsInstanceOfType(self)) continue;
                 int first = instance ? 2 : 1;
-                ParameterInfo[] ps = m.GetParameters();
+                // Out parameters take no argument; their values come back after the result.
+                ParameterInfo[] all = m.GetParameters();
+                ParameterInfo[] ps = Array.FindAll(all, p => !IsOut(p));
                 int given = n - first + 1;
                 // A params array last takes the remaining arguments.
                 bool rest = ps.Length > 0 && ps[ps.Length - 1].IsDefined(typeof(ParamArrayAttribute), false);
@@ -98,22 +100,25 @@ namespace LuaInterface
                     fits = !pt.IsByRef && ToLua.CheckType(L, pt, first + i);
                 }
                 if (!fits) continue;
-                object[] args = new object[ps.Length];
-                for (int i = 0; i < fixedCount; i++) args[i] = i < given ? ToLua.CheckValue(L, first + i, ps[i].ParameterType) : ps[i].DefaultValue;
+                object[] args = new object[all.Length];
+                for (int i = 0; i < fixedCount; i++) args[ps[i].Position] = i < given ? ToLua.CheckValue(L, first + i, ps[i].ParameterType) : ps[i].DefaultValue;
                 if (rest)
                 {
                     Type et = ps[fixedCount].ParameterType.GetElementType();
                     Array a = Array.CreateInstance(et, Math.Max(0, given - fixedCount));
                     for (int i = 0; i < a.Length; i++) a.SetValue(ToLua.CheckValue(L, first + fixedCount + i, et), i);
-                    args[fixedCount] = a;
+                    args[ps[fixedCount].Position] = a;
                 }
                 object r = m is ConstructorInfo c ? c.Invoke(args) : m.Invoke(instance ? self : null, args);
-                if (m is MethodInfo mi && mi.ReturnType == typeof(void)) return 0;
-                ToLua.Push(L, r);
-                return 1;
+                int count = 0;
+                if (!(m is MethodInfo mi && mi.ReturnType == typeof(void))) { ToLua.Push(L, r); count++; }
+                foreach (ParameterInfo p in all) if (IsOut(p)) { ToLua.Push(L, args[p.Position]); count++; }
+                return count;
             }
             if (name == "New" && t.IsValueType && n == 0) { ToLua.Push(L, Activator.CreateInstance(t)); return 1; }
             throw new LuaException("invalid arguments to method: " + LuaMisc.GetTypeName(t) + "." + name);
         }
+
+        static bool IsOut(ParameterInfo p) { return p.IsOut && p.ParameterType.IsByRef; }
     }
 }

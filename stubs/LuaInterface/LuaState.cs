@@ -40,12 +40,12 @@ namespace LuaInterface
         internal IntPtr L { get { return lua.Handle; } }
 
         static readonly Dictionary<IntPtr, LuaState> states = new Dictionary<IntPtr, LuaState>();
-        static readonly List<LuaCSFunction> funcs = new List<LuaCSFunction>();
-        static readonly Dictionary<LuaCSFunction, int> funcIndex = new Dictionary<LuaCSFunction, int>();
         static readonly KeraLua.LuaFunction dispatch = Dispatch;
         static readonly KeraLua.LuaFunction gc = CollectObject;
         [ThreadStatic] internal static string pendingError;
 
+        readonly List<LuaCSFunction> funcs = new List<LuaCSFunction>();
+        readonly Dictionary<LuaCSFunction, int> funcIndex = new Dictionary<LuaCSFunction, int>();
         internal readonly Dictionary<int, object> objects = new Dictionary<int, object>();
         readonly Dictionary<object, int> ids = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
         int nextId = 1;
@@ -171,9 +171,21 @@ core.classmeta = {
             ClassRef(typeof(object));
             PushCSFunction(Print);
             lua.SetGlobal("print");
+            PushCSFunction(TypeOf);
+            lua.SetGlobal("typeof");
         }
 
-        // print goes to Debugger.Log (the .NET console), in order with the C# logs.
+        // typeof(classTable): the System.Type of a registered class.
+        static int TypeOf(IntPtr L)
+        {
+            Type t; object target;
+            Get(L).TargetOf(Lua.FromIntPtr(L), 1, out t, out target);
+            if (t == null || target != null) throw ToLua.ArgError(L, 1, "class table");
+            ToLua.Push(L, t);
+            return 1;
+        }
+
+        // print goes to Debugger.Log (UnityEngine.Debug.Log), in order with the C# logs.
         static int Print(IntPtr L)
         {
             Lua l = Lua.FromIntPtr(L);
@@ -211,7 +223,7 @@ core.classmeta = {
             IntPtr h = lua.Handle;
             lua.Close();
             lock (states) states.Remove(h);
-            objects.Clear(); ids.Clear(); refCache.Clear();
+            objects.Clear(); ids.Clear(); refCache.Clear(); funcs.Clear(); funcIndex.Clear();
         }
 
         internal void PushCore() { PushCore(lua); }
@@ -367,14 +379,11 @@ core.classmeta = {
         internal void PushCSFunction(Lua l, LuaCSFunction fn)
         {
             int index;
-            lock (funcs)
+            if (!funcIndex.TryGetValue(fn, out index))
             {
-                if (!funcIndex.TryGetValue(fn, out index))
-                {
-                    index = funcs.Count;
-                    funcs.Add(fn);
-                    funcIndex[fn] = index;
-                }
+                index = funcs.Count;
+                funcs.Add(fn);
+                funcIndex[fn] = index;
             }
             PushCore(l); l.GetField(-1, "wrap"); l.Remove(-2);
             l.PushInteger(index);
@@ -386,8 +395,7 @@ core.classmeta = {
         static int Dispatch(IntPtr L)
         {
             Lua lua = Lua.FromIntPtr(L);
-            LuaCSFunction fn;
-            lock (funcs) fn = funcs[(int)lua.ToInteger(Lua.UpValueIndex(1))];
+            LuaCSFunction fn = Get(L).funcs[(int)lua.ToInteger(Lua.UpValueIndex(1))];
             pendingError = null;
             int n;
             try

@@ -93,7 +93,8 @@ namespace LuaInterface
             throw ArgError(L, idx, LuaMisc.GetTypeName(t));
         }
 
-        /// <summary>The value at idx converted to t (numbers to numeric types and enums, tables to vectors...); LuaException when it can't be.</summary>
+        /// <summary>The value at idx converted to t (numbers to numeric types and enums, tables to vectors and arrays, functions to
+        /// delegates through DelegateFactory...); LuaException when it can't be.</summary>
         public static object CheckValue(IntPtr L, int idx, Type t)
         {
             Lua l = Lua.FromIntPtr(L);
@@ -102,6 +103,8 @@ namespace LuaInterface
             if (l.IsNoneOrNil(idx)) return t.IsValueType ? Activator.CreateInstance(t) : null;
             object v;
             if (ToValue(l, idx, t, out v)) return v;
+            if (t.IsArray && l.Type(idx) == LuaType.Table) return CheckArray(L, idx, t.GetElementType(), LuaMisc.GetTypeName(t));
+            if (l.Type(idx) == LuaType.Function && typeof(Delegate).IsAssignableFrom(t)) return DelegateFactory.CreateDelegate(t, CheckLuaFunction(L, idx));
             object o = ToObject(L, idx);
             if (o is double d) return t.IsEnum ? Enum.ToObject(t, (long)d) : t == typeof(char) ? (char)d : Convert.ChangeType(d, t);
             return o;
@@ -119,7 +122,8 @@ namespace LuaInterface
             if (t.IsPrimitive) return lt == LuaType.Number;
             if (t == typeof(LuaFunction)) return lt == LuaType.Function;
             if (t == typeof(LuaTable)) return lt == LuaType.Table;
-            if (lt == LuaType.Table && IsValueTable(t)) return true;
+            if (lt == LuaType.Table && (IsValueTable(t) || t.IsArray)) return true;
+            if (lt == LuaType.Function && typeof(Delegate).IsAssignableFrom(t)) return true;
             if (t.IsEnum && lt == LuaType.Number) return true;
             if (lt != LuaType.UserData) return false;
             object o = LuaState.Get(L).ObjectAt(l, idx);
@@ -179,13 +183,20 @@ namespace LuaInterface
             if (l.IsNoneOrNil(idx)) return null;
             if (l.Type(idx) == LuaType.UserData && LuaState.Get(L).ObjectAt(l, idx) is T[] a) return a;
             if (l.Type(idx) != LuaType.Table) throw ArgError(L, idx, expected);
+            return (T[])CheckArray(L, idx, typeof(T), expected);
+        }
+
+        /// <summary>An array of et built element by element from the Lua array table at idx.</summary>
+        static Array CheckArray(IntPtr L, int idx, Type et, string expected)
+        {
+            Lua l = Lua.FromIntPtr(L);
             idx = l.AbsIndex(idx);
             int n = (int)l.RawLen(idx);
-            T[] ret = new T[n];
+            Array ret = Array.CreateInstance(et, n);
             for (int i = 0; i < n; i++)
             {
                 l.RawGetInteger(idx, i + 1);
-                try { ret[i] = (T)CheckValue(L, -1, typeof(T)); }
+                try { ret.SetValue(CheckValue(L, -1, et), i); }
                 catch (LuaException) { throw ArgError(L, idx, expected); }
                 finally { l.Pop(1); }
             }

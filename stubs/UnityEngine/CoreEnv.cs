@@ -48,6 +48,8 @@ namespace UnityEngine
         public static float deltaTime { get; internal set; }
         public static float unscaledTime { get; internal set; }
         public static float unscaledDeltaTime { get; internal set; }
+        public static float fixedDeltaTime { get; } = 0.02f;
+        internal static float s_FixedTime;
         public static int frameCount { get; internal set; }
         public static float timeScale { get; set; } = 1f;
         // Wall-clock seconds since Engine.Reset; a test may set it to jump ahead.

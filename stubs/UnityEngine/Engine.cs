@@ -2,7 +2,8 @@
 //
 // Host and test API:
 // - Engine.Frame(dt = 0.02f): one frame: Time advances (time, deltaTime = dt * timeScale, frameCount),
-//   pending Start (IEnumerator Start runs as a coroutine), Update, InvokeRepeating, coroutines
+//   pending Start (IEnumerator Start runs as a coroutine), FixedUpdate (once per fixedDeltaTime step that time
+//   has reached), Update, InvokeRepeating, coroutines
 //   (yield null / WaitForSeconds / CustomYieldInstruction.keepWaiting / an engine async operation /
 //   a Coroutine / a nested IEnumerator), LateUpdate, OnGUI, WaitForEndOfFrame, then deferred Destroy.
 //   Engine.RunFrames(n, dt). Engine.Reset(): destroys every object and restores Time, Screen,
@@ -50,6 +51,9 @@ namespace UnityEngine
 
             foreach (MonoBehaviour b in s_Behaviours.ToArray())
                 if (b.m_On && !b.m_Started && !b.m_Destroyed) CallStart(b);
+            for (; Time.s_FixedTime + Time.fixedDeltaTime <= Time.time; Time.s_FixedTime += Time.fixedDeltaTime)
+                foreach (MonoBehaviour b in s_Behaviours.ToArray())
+                    if (b.m_On && b.m_Started && !b.m_Destroyed) Send(b, "FixedUpdate");
             foreach (MonoBehaviour b in s_Behaviours.ToArray())
                 if (b.m_On && b.m_Started && !b.m_Destroyed) Send(b, "Update");
             foreach (MonoBehaviour b in s_Behaviours.ToArray()) RunInvokes(b);
@@ -83,7 +87,7 @@ namespace UnityEngine
         {
             s_Objects.Clear(); s_Behaviours.Clear(); s_Coroutines.Clear(); s_PendingDestroy.Clear();
             Time.time = Time.deltaTime = Time.unscaledTime = Time.unscaledDeltaTime = 0f;
-            Time.frameCount = 0; Time.timeScale = 1f; Time.s_Clock.Restart(); Time.s_RealOffset = 0f;
+            Time.frameCount = 0; Time.timeScale = 1f; Time.s_FixedTime = 0f; Time.s_Clock.Restart(); Time.s_RealOffset = 0f;
             Application.ResetPaths();
             Screen.width = 1280; Screen.height = 720; Screen.sleepTimeout = SleepTimeout.SystemSetting; Screen.fullScreen = false;
             Resources.RootPath = null; Resources.s_Cache.Clear();

@@ -13,9 +13,17 @@ namespace Peldedor
 
         private LuaState lua;
 
+        /// <summary>Calls the main script's Update/LateUpdate/FixedUpdate each frame.</summary>
+        private LuaLooper looper;
+
         public void InitStart()
         {
             lua = new LuaState();
+            if (looper == null)
+            {
+                looper = gameObject.AddComponent<LuaLooper>();
+            }
+            looper.luaState = lua;
             lua.Loader = name => FileUtils.Instance.getFileData(name);
             LuaBinder.Bind(lua);
             DelegateFactory.Register();
@@ -32,6 +40,7 @@ namespace Peldedor
         {
             if (lua != null)
             {
+                looper.luaState = null;
                 lua.Dispose();
                 lua = null;
             }
