@@ -67,7 +67,7 @@ public abstract class TestBoot : IDisposable
     protected string Sa(string name) { return Path.Combine(data, "StreamingAssets", name); }
 
     protected static LuaManager_ev Lua { get { return GameFacade.Instance.GetLuaManager_ev(); } }
-    /// <summary>The booted main script's global name.</summary>
+    /// <summary>The value of a global of the booted main script.</summary>
     protected static object Get(string name) { return Lua.CallFunction("Get", name)[0]; }
 
     protected static void MakeZip(string path, params (string name, string text)[] entries)
