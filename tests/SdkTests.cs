@@ -9,7 +9,7 @@ using Xunit;
 // queue, the SDK -> Lua callbacks.
 public class SdkTests : TestBoot
 {
-    public SdkTests() { Engine.Reset(); ChannelService.Calls.Clear(); }
+    public SdkTests() { ChannelService.Calls.Clear(); }
 
     static SDKInterface Sdk(RuntimePlatform platform)
     {
