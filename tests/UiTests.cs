@@ -138,7 +138,10 @@ public class UiTests : IDisposable
     }
 
     // J15: group 0 starts open; a click on header 2 closes 0, opens 2, lays the headers out again
-    // and glides the content so that group 2 comes into view. delChild removes an item.
+    // and glides the content so that group 2 comes into view. Editing a closed group keeps the open
+    // one as the group the next click closes; deleChild closes the item's gap at once; deleMenuChild
+    // moves the later groups up; content smaller than the view stays at its top. delChild removes
+    // an item.
     [Fact]
     public void GroupMenuOpensOnClickAndGlidesIntoView()
     {
@@ -165,6 +168,31 @@ public class UiTests : IDisposable
         Engine.RunFrames(12);
         Assert.Equal(120f, menu.localPosition.y, 3);
         Assert.False(ui.enabled);
+
+        ui.addChildWithRect(c1, Rect("item1", null, 200, 40), (RectTransform)menu.GetChild(1));
+        menu.GetChild(0).GetComponent<Button>().OnPointerClick(Pointer());   // closes 2, the open one
+        Assert.Equal(120f, c2.localPosition.y);
+        Engine.RunFrames(11);                                  // glides back to the top
+        Assert.Equal(0f, menu.localPosition.y, 3);
+
+        ui.deleChild((RectTransform)menu.GetChild(0), (RectTransform)c0.GetChild(0));
+        Assert.Equal(80f, c0.sizeDelta.y);                     // two items left
+        Engine.Frame();
+        Assert.Equal(-40f, c0.GetChild(1).localPosition.y);   // no gap, nothing below the group's end
+        ui.deleChild((RectTransform)menu.GetChild(1), (RectTransform)c1.GetChild(1));
+        menu.GetChild(2).GetComponent<Button>().OnPointerClick(Pointer());   // closes 0, the open one
+        Assert.Equal(80f, c0.localPosition.y);
+        Engine.RunFrames(11);
+        Assert.Equal(120f, menu.localPosition.y, 3);
+
+        RectTransform header2 = (RectTransform)menu.GetChild(2);
+        ui.deleMenuChild((RectTransform)menu.GetChild(1));
+        Assert.Equal("1", header2.name);
+        Assert.Equal(-60f, header2.localPosition.y);
+        Assert.Equal(230f, menu.sizeDelta.y);                  // 2 headers and 3 open items
+        ui.muchClose = true;
+        header2.GetComponent<Button>().OnPointerClick(Pointer());            // closes it: 110 in a view of 150
+        Assert.Equal(0f, menu.localPosition.y);
 
         ui.delChild(c2, (RectTransform)c2.GetChild(0));       // mended: destroys the item's GameObject
         Engine.Frame();

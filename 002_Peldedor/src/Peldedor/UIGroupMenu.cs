@@ -22,8 +22,9 @@ namespace Peldedor
         [Header("是否需要滑动过程")]
         public bool slipping = false;
         /// <summary>
-        /// The last clicked or edited group. With muchOpen off, this is the group closed before
-        /// another opens, and re-layout starts at the smaller of it and the new index.
+        /// The last clicked group, or an edited one while it is open. With muchOpen off, this is the
+        /// group closed before another opens, and re-layout starts at the smaller of it and the new
+        /// index.
         /// </summary>
         private int lastIndex = 0;
         [Header("菜单大小")]
@@ -174,6 +175,23 @@ namespace Peldedor
                 if(rect.gameObject == gameObject.transform.GetChild(i).gameObject)
                 {
                     Destroy(gameObject.transform.GetChild(i).gameObject);
+                    // The later groups move up one index: their names, open entries and lastIndex
+                    // follow, then they are placed again.
+                    _closeGroupMenu(i);
+                    groupMenus.RemoveAt(i);
+                    for (int j = i; j < groupMenus.Count; j++)
+                    {
+                        groupMenus[j].name = j.ToString();
+                        if (openMenus.ContainsKey(j + 1))
+                        {
+                            openMenus.Add(j, openMenus[j + 1]);
+                            openMenus.Remove(j + 1);
+                        }
+                    }
+                    if (lastIndex > i)
+                        lastIndex--;
+                    _setNodePos(i, groupMenus.Count - 1);
+                    _setContentSize();
                     break;
                 }
             }
@@ -235,8 +253,8 @@ namespace Peldedor
 
         /// <summary>
         /// In content space, a larger y means scrolled further down. First, if the view bottom
-        /// passes the content end, the content is pulled back by the gap. Example: y 300, view 500,
-        /// content 700 gives a gap of 100, so y becomes 200.
+        /// passes the content end, the content is pulled back by the gap, but not past its top (y 0).
+        /// Example: y 300, view 500, content 700 gives a gap of 100, so y becomes 200.
         /// </summary>
         private void contentHeadle(int node)
         {
@@ -247,7 +265,7 @@ namespace Peldedor
 
             if (viewBottom - allSize >= 0)
             {
-                float delya = viewBottom - allSize;
+                float delya = Mathf.Min(viewBottom - allSize, localY);
                 _setContentPos(-delya);
             }
 
@@ -533,7 +551,7 @@ namespace Peldedor
         {
             child.SetParent(parent);
 
-            child.localScale = Vector2.one;
+            child.localScale = Vector3.one;
 
             setChildMenuPos(rect);
 
@@ -546,7 +564,8 @@ namespace Peldedor
             _setNodePos(lastIndex < index ? lastIndex : index, groupMenus.Count - 1);
 
             _setContentSize();
-            lastIndex = index;
+            if (openMenus.ContainsKey(index))
+                lastIndex = index;
         }
 
         public void delChild(RectTransform parent, RectTransform obj)
@@ -555,11 +574,12 @@ namespace Peldedor
         }
 
         /// <summary>
-        /// Destroy is deferred to the end of the frame, so obj is still counted by childCount here.
-        /// The open count is therefore lowered by hand.
+        /// Destroy is deferred to the end of the frame, so obj is first taken out of its parent,
+        /// or childCount would still count it here. The open count is lowered by hand.
         /// </summary>
         public void deleChild(RectTransform rect, RectTransform obj)
         {
+            obj.SetParent(null);
             Destroy(obj.gameObject);
 
             setChildMenuPos(rect);
@@ -573,7 +593,8 @@ namespace Peldedor
             _setNodePos(lastIndex < index ? lastIndex : index, groupMenus.Count - 1);
 
             _setContentSize();
-            lastIndex = index;
+            if (openMenus.ContainsKey(index))
+                lastIndex = index;
         }
 
         /// <summary>
