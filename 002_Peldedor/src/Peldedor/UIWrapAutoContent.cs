@@ -219,8 +219,7 @@ namespace Peldedor
             RectTransform rect = mChildren[index].GetComponent<RectTransform>();
 
             // Example: Texts of 40 and 60 with top 0 and bottom 10 give 110. A sum smaller than
-            // the current height resets the item to itemSize, yet the larger of the two is still
-            // returned.
+            // the current height resets the item to itemSize, but not below the sum.
             float curHeightTop = allHeight + bottomHeight + topHegight;
 
             //为了解决因为顶部空位和底部空位导致
@@ -233,7 +232,7 @@ namespace Peldedor
             else
             {
                 Vector2 size = rect.sizeDelta;
-                size.y = itemSize;
+                size.y = curHeightTop > itemSize ? curHeightTop : itemSize;
                 rect.sizeDelta = size;
             }
 
