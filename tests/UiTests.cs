@@ -234,6 +234,27 @@ public class UiTests : IDisposable
         content.localPosition = new Vector3(0, 1850, 0);        // the bottom: normalized 0
         Engine.Frame();
         Assert.Equal(1.0, lua["ends"]);
+
+        // A horizontal list begins at its left edge (normalized 0): the first scroll event there
+        // calls nothing, the right edge calls onScrollToEnd and the way back onScrollToBegin.
+        RectTransform hview = Rect("hscroll", null, 300, 100);
+        hview.gameObject.AddComponent<ScrollRect>();
+        RectTransform hcontent = Rect("hcontent", hview, 300, 100, -150, 0);
+        hcontent.pivot = new Vector2(0f, 0.5f);
+        for (int i = 0; i < 5; i++) Rect("col" + i, hcontent, 100, 100);
+        var hwrap = hcontent.gameObject.AddComponent<UIWrapContent>();
+        lua.DoString("edges = '' function hBegin() edges = edges .. 'b' end function hEnd() edges = edges .. 'e' end");
+        hwrap.onScrollToBegin = lua.GetFunction("hBegin");
+        hwrap.onScrollToEnd = lua.GetFunction("hEnd");
+        hwrap.SetCount(20);
+        Engine.Frame();
+        Assert.Equal("", lua["edges"]);
+        hcontent.localPosition = new Vector3(-1850, 0, 0);      // the right edge: normalized 1
+        Engine.Frame();
+        Assert.Equal("e", lua["edges"]);
+        hcontent.localPosition = new Vector3(-150, 0, 0);
+        Engine.Frame();
+        Assert.Equal("eb", lua["edges"]);
     }
 
     // J16: a press grows the button by a DOScale tween and a release shrinks it, each calling Lua;

@@ -376,20 +376,21 @@ namespace Peldedor
 			if (mHorizontal)
 		    {
 				// Each callback fires only when the position crosses its threshold, not on every
-				// frame spent there. A position of 0.01 or below counts as the end, and 0.99 or
-				// above as the beginning.
-				if(lastNormalizedPosition > minNormalizedPosition && mScroll.horizontalNormalizedPosition <= minNormalizedPosition && cs_onScrollToEnd != null)
+				// frame spent there. The horizontal position runs from 0 at the left (the
+				// beginning), so it is turned round to read as the vertical one: 0.01 or below
+				// counts as the end, and 0.99 or above as the beginning.
+				if(lastNormalizedPosition > minNormalizedPosition && 1f - mScroll.horizontalNormalizedPosition <= minNormalizedPosition && cs_onScrollToEnd != null)
 				{
 							cs_onScrollToEnd();
 				}
 
-				if(lastNormalizedPosition < maxNormalizedPosition && mScroll.horizontalNormalizedPosition >= maxNormalizedPosition && cs_onScrollToBegin != null)
+				if(lastNormalizedPosition < maxNormalizedPosition && 1f - mScroll.horizontalNormalizedPosition >= maxNormalizedPosition && cs_onScrollToBegin != null)
 				{
 							cs_onScrollToBegin();					
 				}
 
 				//更新最后坐标
-				lastNormalizedPosition = mScroll.horizontalNormalizedPosition;
+				lastNormalizedPosition = 1f - mScroll.horizontalNormalizedPosition;
 				// Rows stay active up to one item beyond either edge of the view.
 				float min = (corners[0].x - itemSize);
 				float max = (corners[2].x + itemSize);
