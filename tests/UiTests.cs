@@ -290,6 +290,30 @@ public class UiTests : IDisposable
         Common.CheckSmartGuide = null;
         Assert.Equal("", Calls());
 
+        // The first guided click on the target calls Lua and the guide hook once, also when the
+        // button is flagged bIsGuideClick.
+        Common.CheckSmartGuide = t => guided.Add(t.name);
+        MyButton.SetGuideState(true);
+        MyButton.SetTargetButtonName("ok");
+        btn.bIsGuideClick = true;
+        btn.OnPointerClick(Pointer());
+        MyButton.SetGuideState(false);
+        Common.CheckSmartGuide = null;
+        Assert.Single(Calls().Split(','));
+        Assert.Equal(3, guided.Count);
+
+        // A first press swallowed by the follow check is released with its own event on disable.
+        var followed = Rect("follow", null, 100, 40).gameObject.AddComponent<MyButton>();
+        lua.DoString("function upSeen(e) upEvent = e ~= nil end");
+        followed.pointUpAction = lua.GetFunction("upSeen");
+        MyButton.SetFollowingState(true);
+        MyButton.FollowDownAction = e => 0;
+        followed.OnPointerDown(Pointer());
+        MyButton.SetFollowingState(false);
+        MyButton.FollowDownAction = null;
+        followed.gameObject.SetActive(false);
+        Assert.Equal(true, lua["upEvent"]);
+
         var cam = new GameObject("uiCamera").AddComponent<Camera>();
         var raycaster = new GameObject("Canvas").AddComponent<RaycasterProbe>();
         raycaster.uiCamera = cam;

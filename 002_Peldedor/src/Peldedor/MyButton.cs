@@ -225,14 +225,14 @@ public class MyButton : Button
     public override void OnPointerDown(PointerEventData eventData)
     {
         // Set before the follow check, so a swallowed press still counts as pressed for focus loss
-        // and disable.
+        // and disable, and has its event to release with.
         isPress = true;
+        mEventData = eventData;
         if(bIsFollowing && FollowDownAction != null && FollowDownAction(eventData) == 0) {
             return;
         }
 
         base.OnPointerDown(eventData);
-        mEventData = eventData;
 		if (scale != 1)
 		{
             if (child != null)
@@ -356,8 +356,7 @@ public class MyButton : Button
                     {
                         cs_guideClickAction(eventData);
                     }
-					if(bIsGuideClick == false)
-						return;
+					return;
 				}
 				else if(bIsGuideClick == false)
                 {
