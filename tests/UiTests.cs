@@ -370,8 +370,15 @@ public class UiTests : IDisposable
         text.text = "hello";
         text.text = "hello";
         Assert.Equal("hello,hello", Calls());
+        text.text = null;
+        Assert.Equal("", text.text);                           // null is kept as the empty text
         UnityEngine.Object.Destroy(hidden.gameObject);
         Engine.Frame();
         Assert.Throws<LuaException>(() => fn.Call("after"));   // disposed
+
+        shown.OnTextChange = lua.GetFunction("record");
+        shown.DisposeLuaFunction();
+        shown.text = "Gold: 300";                              // the disposed handler is not called
+        Assert.Equal("", Calls());
     }
 }

@@ -55,6 +55,7 @@ public class MyText : Text
 		{
             m_luaTextChange.Dispose();
 			m_luaTextChange = null;
+			cs_OnTextChange = null;
 		}
     }
 
@@ -66,9 +67,10 @@ public class MyText : Text
         }
         set
         {
-            // Fires on every assignment, including an unchanged value or null.
-            m_Text = value;
+            // Fires on every assignment, including an unchanged value or null (kept as empty).
+            m_Text = value ?? string.Empty;
             SetVerticesDirty();
+            SetLayoutDirty();
             if (cs_OnTextChange != null)
             {
                 cs_OnTextChange(m_Text);

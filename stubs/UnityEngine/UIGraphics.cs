@@ -21,6 +21,7 @@ namespace UnityEngine.UI
         public List<UIVertex> renderedVertices { get; private set; } = new List<UIVertex>();
 
         public virtual void SetVerticesDirty() { m_VertsDirty = true; }
+        public virtual void SetLayoutDirty() { }   // no layout pass here
 
         public virtual void Rebuild(CanvasUpdate update)
         {
