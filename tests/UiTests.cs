@@ -262,6 +262,27 @@ public class UiTests : IDisposable
         content.localPosition = new Vector3(0, 1850, 0);        // the bottom: normalized 0
         Engine.Frame();
         Assert.Equal(1.0, lua["ends"]);
+
+        // A horizontal list begins at its left edge (normalized 0): the first scroll event there
+        // calls nothing, the right edge calls onScrollToEnd and the way back onScrollToBegin.
+        RectTransform hview = Rect("hscroll", null, 300, 100);
+        hview.gameObject.AddComponent<ScrollRect>();
+        RectTransform hcontent = Rect("hcontent", hview, 300, 100, -150, 0);
+        hcontent.pivot = new Vector2(0f, 0.5f);
+        for (int i = 0; i < 5; i++) Rect("col" + i, hcontent, 100, 100);
+        var hwrap = hcontent.gameObject.AddComponent<UIWrapContent>();
+        lua.DoString("edges = '' function hBegin() edges = edges .. 'b' end function hEnd() edges = edges .. 'e' end");
+        hwrap.onScrollToBegin = lua.GetFunction("hBegin");
+        hwrap.onScrollToEnd = lua.GetFunction("hEnd");
+        hwrap.SetCount(20);
+        Engine.Frame();
+        Assert.Equal("", lua["edges"]);
+        hcontent.localPosition = new Vector3(-1850, 0, 0);      // the right edge: normalized 1
+        Engine.Frame();
+        Assert.Equal("e", lua["edges"]);
+        hcontent.localPosition = new Vector3(-150, 0, 0);
+        Engine.Frame();
+        Assert.Equal("eb", lua["edges"]);
     }
 
     // J16: a press grows the button by a DOScale tween and a release shrinks it, each calling Lua;
@@ -296,6 +317,30 @@ public class UiTests : IDisposable
         MyButton.SetGuideState(false);
         Common.CheckSmartGuide = null;
         Assert.Equal("", Calls());
+
+        // The first guided click on the target calls Lua and the guide hook once, also when the
+        // button is flagged bIsGuideClick.
+        Common.CheckSmartGuide = t => guided.Add(t.name);
+        MyButton.SetGuideState(true);
+        MyButton.SetTargetButtonName("ok");
+        btn.bIsGuideClick = true;
+        btn.OnPointerClick(Pointer());
+        MyButton.SetGuideState(false);
+        Common.CheckSmartGuide = null;
+        Assert.Single(Calls().Split(','));
+        Assert.Equal(3, guided.Count);
+
+        // A first press swallowed by the follow check is released with its own event on disable.
+        var followed = Rect("follow", null, 100, 40).gameObject.AddComponent<MyButton>();
+        lua.DoString("function upSeen(e) upEvent = e ~= nil end");
+        followed.pointUpAction = lua.GetFunction("upSeen");
+        MyButton.SetFollowingState(true);
+        MyButton.FollowDownAction = e => 0;
+        followed.OnPointerDown(Pointer());
+        MyButton.SetFollowingState(false);
+        MyButton.FollowDownAction = null;
+        followed.gameObject.SetActive(false);
+        Assert.Equal(true, lua["upEvent"]);
 
         var cam = new GameObject("uiCamera").AddComponent<Camera>();
         var raycaster = new GameObject("Canvas").AddComponent<RaycasterProbe>();
@@ -353,8 +398,15 @@ public class UiTests : IDisposable
         text.text = "hello";
         text.text = "hello";
         Assert.Equal("hello,hello", Calls());
+        text.text = null;
+        Assert.Equal("", text.text);                           // null is kept as the empty text
         UnityEngine.Object.Destroy(hidden.gameObject);
         Engine.Frame();
         Assert.Throws<LuaException>(() => fn.Call("after"));   // disposed
+
+        shown.OnTextChange = lua.GetFunction("record");
+        shown.DisposeLuaFunction();
+        shown.text = "Gold: 300";                              // the disposed handler is not called
+        Assert.Equal("", Calls());
     }
 }
