@@ -513,6 +513,10 @@ namespace Peldedor
             {
                 fullpath += path;
             }
+            else
+            {
+                fullpath = path;
+            }
 
             fullpath = getFullPathForDirectoryAndFilename(fullpath, file);
 
