@@ -97,6 +97,8 @@ public class FileTests : TestBoot
         BootAndroid();
         Assert.True(GameWorld.EvpIsBeInit);
         Assert.Equal("only in the archive", FileUtils.Instance.getStringFromFile("evp.txt"));
+        File.WriteAllText(GameWorld.Instance.PACTH_DIRECTORY + "patched.txt", "patch");
+        Assert.True(FileUtils.Instance.isFileExist("patched.txt"));   // found in the patch folder on disk
         Assert.Equal(1, System.Convert.ToInt32(GameFacade.Instance.GetLuaManager_ev().CallFunction("Bump")[0]));
     }
 

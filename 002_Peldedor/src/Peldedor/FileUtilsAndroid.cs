@@ -58,13 +58,11 @@ namespace Peldedor
 			}
             else if (gmSkipEvp)
             {
-                // With gmSkipEvp the resolved path is checked; otherwise the original filePath is
-                // checked as given.
                 bFound = File.Exists(fullPath);
             }
             else
             {
-                bFound = File.Exists(filePath);
+                bFound = File.Exists(fullPath);
             }
 			return bFound;
 		}
