@@ -72,10 +72,13 @@ public class FileTests : TestBoot
         Assert.False(fu.isAbsolutePath("/game"));
         Assert.False(fu.isAbsolutePath("C:"));
         fu.setSearchPaths(new System.Collections.Generic.List<string> { "D:/patch", "/x" });
-        fu.addSearchPath("D:/补丁");                              // re-decoded through GBK
+        fu.addSearchPath("D:/补丁");                              // kept as given
         string root = Application.streamingAssetsPath + "/";
-        string gbk = Encoding.GetEncoding("GBK").GetString(Encoding.UTF8.GetBytes("D:/补丁")) + "/";
-        Assert.Equal(new[] { "D:/patch/", root + "/x/", root, gbk }, fu.getSearchPaths());
+        Assert.Equal(new[] { "D:/patch/", root + "/x/", root, "D:/补丁/" }, fu.getSearchPaths());
+        MakeZip(Sa("res.evp"), ("界面/a.txt", "x"));
+        GameWorld.EvpIsBeInit = LuaInterface.LuaDLL.ev_EVP_Open(Sa("res.evp"));
+        fu.IsReadEvp = true;
+        Assert.Equal("界面/a.txt", fu.fullPathForFilename("界面/a.txt"));  // found in the archive
     }
 
     [Fact]

@@ -70,8 +70,6 @@ namespace Peldedor
 
         public override void addSearchPath(string path)
         {
-            // Stored paths and lookup names go through the same UTF-8-to-GBK re-decoding, so they
-            // compare equal. ASCII-only strings come out unchanged.
             string path2 = utf8Togbk(path);
             base.addSearchPath(path2);
         }
@@ -92,8 +90,9 @@ namespace Peldedor
 
         private string utf8Togbk(string src)
         {
-            byte[] srcBytes = System.Text.Encoding.UTF8.GetBytes(src);
-            return System.Text.Encoding.GetEncoding("GBK").GetString(srcBytes);
+            // A string is already Unicode and the file calls take it as it is: re-decoding its
+            // UTF-8 bytes as GBK would garble every non-ASCII character.
+            return src;
         }
     }
 }
