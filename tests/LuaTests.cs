@@ -47,6 +47,7 @@ public class LuaTests : TestBoot
         f = new LuaFile();
         f.open(p, "r");
         Assert.Equal("line1", f.read());
+        Assert.Equal(6, f.seek("cur"));                            // just past the line read
         Assert.Equal(6, f.seek("set", 6));
         Assert.Equal("line2", f.read("l"));
         Assert.Equal(16, f.seek("end"));

@@ -126,15 +126,25 @@ namespace Peldedor
                 }
                 else
                 {
-                    // Returns null at end of file. Read errors return an empty string instead.
+                    // Returns null at end of file, as on a read error. The reader reads ahead, so fs
+                    // is put back just past the line and its end ("\n", "\r\n" or a lone "\r"), and
+                    // the next read starts a new reader there.
+                    long pos = fs.Position;
                     readLine = sr.ReadLine();
+                    if (readLine != null)
+                    {
+                        pos += Encoding.UTF8.GetByteCount(readLine);
+                        fs.Position = pos;
+                        if (fs.ReadByte() == '\r' && fs.ReadByte() != '\n') fs.Position = pos + 1;
+                        indexHasChange = true;
+                    }
                 }
                 return readLine;
             }
             catch (System.Exception ex)
             {
                 Debug.Log(ex.Message);
-                return string.Empty;
+                return null;
             }
         }
         /// <summary>
