@@ -12,8 +12,8 @@ namespace Peldedor
     public class EvpIO
     {
         /// <summary>
-        /// Holds pending async reads, keyed by the index sent as param1. An entry is removed only
-        /// after its reader has been invoked.
+        /// Holds pending async reads, keyed by the index sent as param1. An entry is removed after
+        /// its reader has been invoked, or when the open fails.
         /// </summary>
         static Dictionary<int, IOAsyncParam> mCallbackFunctionList = new Dictionary<int, IOAsyncParam>();
         static int mCallbackIndex = 0;
@@ -76,15 +76,14 @@ namespace Peldedor
         public static void FileAsyncReadCallback(IntPtr stream,string path,IntPtr param1,IntPtr param2,string msg,int seq,IntPtr vobject)
         {
             // The length is looked up again by path, and the whole stream is read in one call. On
-            // a short read the method returns early: the pending entry stays in the list and the
-            // reader is never called.
+            // a short read the reader gets null, as a failed read, and the pending entry goes.
             long FileLen = Evp_File_Length(path);
             byte[] bytes = new byte[FileLen];
             int actualLen = Evp_Memory_Stream_Read(stream, bytes,(int) FileLen);
             if (actualLen != FileLen)
             {
                 Debug.LogError("Error!!!FileAsyncReadCallback read error! file path: " + path + " file size: " + FileLen + " read count: " + actualLen);
-                return;
+                bytes = null;
             }
 
             IOAsyncParam ats = null;
@@ -130,9 +129,13 @@ namespace Peldedor
                 {
                     IOAsyncParam param = new IOAsyncParam(arg, readcb);
                     // The entry is registered before the native call, so a callback fired during
-                    // that call can still find it. If the open fails, the entry is not removed.
+                    // that call can still find it. If the open fails, the entry is removed again.
                     mCallbackFunctionList.Add(mCallbackIndex, param);
                     bool readLuaFile = Evp_File_OpenReadAsyn(path,mReadCallback ,new IntPtr( mCallbackIndex),IntPtr.Zero,mBuildCallback);
+                    if (!readLuaFile)
+                    {
+                        mCallbackFunctionList.Remove(mCallbackIndex);
+                    }
                     // After Int32.MaxValue the index wraps to 0 instead of overflowing to a
                     // negative key.
                     if (mCallbackIndex >= Int32.MaxValue) 
