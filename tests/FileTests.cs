@@ -72,10 +72,13 @@ public class FileTests : TestBoot
         Assert.False(fu.isAbsolutePath("/game"));
         Assert.False(fu.isAbsolutePath("C:"));
         fu.setSearchPaths(new System.Collections.Generic.List<string> { "D:/patch", "/x" });
-        fu.addSearchPath("D:/补丁");                              // re-decoded through GBK
+        fu.addSearchPath("D:/补丁");                              // kept as given
         string root = Application.streamingAssetsPath + "/";
-        string gbk = Encoding.GetEncoding("GBK").GetString(Encoding.UTF8.GetBytes("D:/补丁")) + "/";
-        Assert.Equal(new[] { "D:/patch/", root + "/x/", root, gbk }, fu.getSearchPaths());
+        Assert.Equal(new[] { "D:/patch/", root + "/x/", root, "D:/补丁/" }, fu.getSearchPaths());
+        MakeZip(Sa("res.evp"), ("界面/a.txt", "x"));
+        GameWorld.EvpIsBeInit = LuaInterface.LuaDLL.ev_EVP_Open(Sa("res.evp"));
+        fu.IsReadEvp = true;
+        Assert.Equal("界面/a.txt", fu.fullPathForFilename("界面/a.txt"));  // found in the archive
     }
 
     [Fact]
@@ -97,6 +100,8 @@ public class FileTests : TestBoot
         BootAndroid();
         Assert.True(GameWorld.EvpIsBeInit);
         Assert.Equal("only in the archive", FileUtils.Instance.getStringFromFile("evp.txt"));
+        File.WriteAllText(GameWorld.Instance.PACTH_DIRECTORY + "patched.txt", "patch");
+        Assert.True(FileUtils.Instance.isFileExist("patched.txt"));   // found in the patch folder on disk
         Assert.Equal(1, System.Convert.ToInt32(GameFacade.Instance.GetLuaManager_ev().CallFunction("Bump")[0]));
     }
 
