@@ -194,11 +194,10 @@ public class ScaleManager : MonoBehaviour
                 // Destroyed parts and parts inactive in the hierarchy are skipped.
                 if (null != scaleTran && scaleTran.gameObject.activeInHierarchy == true)
                 {
-                    // The current local z is multiplied each frame, so over several frames the
-                    // factor compounds.
-                    Vector3 lastScale = scaleTran.localPosition;
-                    lastScale.z *= (mLastScale);
-                    scaleTran.localPosition = lastScale;
+                    // The local z scale is set to the ratio, so the part stretches to the target.
+                    Vector3 lastScale = scaleTran.localScale;
+                    lastScale.z = mLastScale;
+                    scaleTran.localScale = lastScale;
                 }
             }
             
