@@ -93,14 +93,15 @@ public class CoreTests
         var p = new ScaleManager.AnimScaleParam { lastTime = 60000, scaleTrans = "blade;none", rotateTran = "head", animOriginOffset = 2 };
         ScaleManager.AddItem(release, new Vector3(8, 0, 0), p);
         Engine.Frame();
-        Assert.Equal(4f, blade.localPosition.z); // distance 8 / offset 2
+        Assert.Equal(4f, blade.localScale.z); // distance 8 / offset 2
         Assert.True(head.forward == new Vector3(1, 0, 0));
         Engine.Frame();
-        Assert.Equal(16f, blade.localPosition.z);
+        Assert.Equal(4f, blade.localScale.z);
+        Assert.Equal(1f, blade.localPosition.z);
 
         Time.realtimeSinceStartup += 61f;
         Engine.Frame();
-        Assert.Equal(16f, blade.localPosition.z);
+        Assert.Equal(4f, blade.localScale.z);
         Assert.True(head.localEulerAngles == Vector3.zero);
     }
 
@@ -126,6 +127,15 @@ public class CoreTests
         go.AddComponent<DonotDestory>();
         Engine.Frame();
         Assert.Single(go.GetComponents<DonotDestory>());
+
+        // Both copies already there when the object wakes: the first one stays.
+        var late = new GameObject("late");
+        late.SetActive(false);
+        late.AddComponent<DonotDestory>();
+        late.AddComponent<DonotDestory>();
+        late.SetActive(true);
+        Engine.Frame();
+        Assert.Single(late.GetComponents<DonotDestory>());
     }
 
     [Fact]

@@ -8,7 +8,7 @@ public class DonotDestory : MonoBehaviour
     void Awake()
     {
         // A second copy on the same object removes itself here.
-        if (gameObject.GetComponents<DonotDestory>().Length > 1)
+        if (gameObject.GetComponents<DonotDestory>()[0] != this)
         {
             Destroy(this);
             return;
