@@ -48,8 +48,9 @@ public class VoiceTests
         Assert.Equal("quit team-7", Step(L, "code = voice:QuitRoom('team-7', 5000) again = voice:QuitRoom('team-7', 5000)"));
         Assert.Equal((double)GCloudVoiceErr.GCLOUD_VOICE_NOT_IN_ROOM, L["again"]);
         Assert.Equal("join team-9", Step(L, "code = voice:JoinTeamRoom_Token('team-9', 'token', 5000, 4)"));
-        // A handler taken off is not called again.
+        // A handler taken off is not called again; taking it off once more, with none left, is no error.
         Assert.Equal("quit team-9", Step(L, @"voice.OnJoinRoomComplete = voice.OnJoinRoomComplete - onJoin
+            voice.OnJoinRoomComplete = voice.OnJoinRoomComplete - onJoin
             voice:QuitRoom('team-9', 5000) code = voice:JoinTeamRoom_Token('team-7', 'token', 5000, 5)"));
         Directory.Delete(dir, true);
     }

@@ -263,7 +263,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 				gcloud_voice.IGCloudVoiceNotify.JoinRoomCompleteHandler ev = (gcloud_voice.IGCloudVoiceNotify.JoinRoomCompleteHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnJoinRoomComplete");
 				// ds is a snapshot. Removing from the event inside the loop does not change it, so
 				// the index stays valid.
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -333,7 +333,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.MemberVoiceHandler ev = (gcloud_voice.IGCloudVoiceNotify.MemberVoiceHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnMemberVoice");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -389,7 +389,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.RoomMemberVoiceHandler ev = (gcloud_voice.IGCloudVoiceNotify.RoomMemberVoiceHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnRoomMemberVoice");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -446,7 +446,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.ChangeRoleCompleteHandler ev = (gcloud_voice.IGCloudVoiceNotify.ChangeRoleCompleteHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnRoleChangeComplete");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -502,7 +502,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.StatusUpdateHandler ev = (gcloud_voice.IGCloudVoiceNotify.StatusUpdateHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnStatusUpdate");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -558,7 +558,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.QuitRoomCompleteHandler ev = (gcloud_voice.IGCloudVoiceNotify.QuitRoomCompleteHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnQuitRoomComplete");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -614,7 +614,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.ApplyMessageKeyCompleteHandler ev = (gcloud_voice.IGCloudVoiceNotify.ApplyMessageKeyCompleteHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnApplyMessageKeyComplete");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -672,7 +672,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 				// A name that differs from the declared event by even one letter makes this lookup
 				// fail, so `-=` stops working while `+=` still does.
 				gcloud_voice.IGCloudVoiceNotify.UploadReccordFileCompleteHandler ev = (gcloud_voice.IGCloudVoiceNotify.UploadReccordFileCompleteHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnUploadReccordFileComplete");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -728,7 +728,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.DownloadRecordFileCompleteHandler ev = (gcloud_voice.IGCloudVoiceNotify.DownloadRecordFileCompleteHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnDownloadRecordFileComplete");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -784,7 +784,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.PlayRecordFilCompleteHandler ev = (gcloud_voice.IGCloudVoiceNotify.PlayRecordFilCompleteHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnPlayRecordFilComplete");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -840,7 +840,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.SpeechToTextHandler ev = (gcloud_voice.IGCloudVoiceNotify.SpeechToTextHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnSpeechToText");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -896,7 +896,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.StreamSpeechToTextHandler ev = (gcloud_voice.IGCloudVoiceNotify.StreamSpeechToTextHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnStreamSpeechToText");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -951,7 +951,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.EventUpdateHandler ev = (gcloud_voice.IGCloudVoiceNotify.EventUpdateHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnEvent");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -1007,7 +1007,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.MuteSwitchResultHandler ev = (gcloud_voice.IGCloudVoiceNotify.MuteSwitchResultHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnMuteSwitchState");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -1063,7 +1063,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.ReportPlayerHandler ev = (gcloud_voice.IGCloudVoiceNotify.ReportPlayerHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnReportPlayer");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -1119,7 +1119,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.SaveRecFileIndexHandler ev = (gcloud_voice.IGCloudVoiceNotify.SaveRecFileIndexHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnSaveRecFileIndex");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -1175,7 +1175,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.RoomMemberChangedCompleteHandler ev = (gcloud_voice.IGCloudVoiceNotify.RoomMemberChangedCompleteHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnRoomMemberInfo");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
@@ -1231,7 +1231,7 @@ public class gcloud_voice_IGCloudVoiceNotifyWrap
 			else if (op.op == EventOp.Sub)
 			{
 				gcloud_voice.IGCloudVoiceNotify.SpeechTranslateHandler ev = (gcloud_voice.IGCloudVoiceNotify.SpeechTranslateHandler)LuaMisc.GetEventHandler(obj, typeof(gcloud_voice.IGCloudVoiceNotify), "OnSpeechTranslate");
-				Delegate[] ds = ev.GetInvocationList();
+				Delegate[] ds = ev != null ? ev.GetInvocationList() : new Delegate[0];
 				LuaState state = LuaState.Get(L);
 
 				for (int i = 0; i < ds.Length; i++)
