@@ -34,7 +34,7 @@ public class CameraPathCtrl : MonoBehaviour
 
     void Update()
     {
-        // Counts from when this component starts updating, not from PlayAni, and is never reset.
+        // Counts from the last PlayAni (before any, from when this component starts updating).
         // Every handler receives this running total.
         totalPlayingTime += Time.deltaTime;
 
@@ -107,8 +107,10 @@ public class CameraPathCtrl : MonoBehaviour
 
         animator.animationTarget = aniCamera;
 
-        // Handlers are added on every call and not removed here, so playing the same path again
-        // makes each handler run once more per event.
+        // Taken off first, so playing the same path again still runs each handler once per event.
+        animator.AnimationStarted -= OnAnimationStarted;
+        animator.AnimationFinished -= OnAnimationFinished;
+        animator.AnimationPointReachedWithNumber -= OnPointReachedByNumber;
         animator.AnimationStarted += OnAnimationStarted;
         animator.AnimationFinished += OnAnimationFinished;
         animator.AnimationPointReachedWithNumber += OnPointReachedByNumber;
@@ -116,6 +118,20 @@ public class CameraPathCtrl : MonoBehaviour
 
         isStartPlay = true;
         OneAniPlayingTime = 0.0f;
+        totalPlayingTime = 0.0f;
+    }
+
+    /// <summary>
+    /// Takes the handlers off a path that outlives this component.
+    /// </summary>
+    void OnDestroy()
+    {
+        if (pathAnimator == null)
+            return;
+        CameraPathBezierAnimator animator = pathAnimator.GetComponent<CameraPathBezierAnimator>();
+        animator.AnimationStarted -= OnAnimationStarted;
+        animator.AnimationFinished -= OnAnimationFinished;
+        animator.AnimationPointReachedWithNumber -= OnPointReachedByNumber;
     }
 
     private void OnAnimationStarted()
