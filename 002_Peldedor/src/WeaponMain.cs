@@ -202,8 +202,11 @@ public class WeaponMain : MonoBehaviour {
         }
 
         if (isPlay) {
-            // Each recording replaces the output file and reopens the writer that Update closes
-            // when the clip ends.
+            // Each recording starts its timer and samples afresh, replaces the output file and
+            // reopens the writer that Update closes when the clip ends (a writer still open from
+            // an unfinished recording is closed first).
+            if (sw != null)
+                sw.Close();
             string path = Application.dataPath;
             FileInfo f = new FileInfo(path + "/StreamingAssets/" + "wl/1.dat");
             if (f.Exists) {
@@ -211,6 +214,8 @@ public class WeaponMain : MonoBehaviour {
             }
             fs = new FileStream(path + "/StreamingAssets/" + "wl/1.dat", FileMode.Create, FileAccess.Write);
             sw = new StreamWriter(fs);
+            m_current_time = 0;
+            animList.Clear();
             isRecording = true;
         }
     }
@@ -227,8 +232,8 @@ public class WeaponMain : MonoBehaviour {
             is_anim_load = !is_anim_load;
             is_anim_record = false;
         }
-        // Needs animObj already resolved by a record or load.
-        if (GUI.Button(new Rect(0 * scale.x, 100 * scale.y, 120 * scale.x, 50 * scale.y), "播放效果")) {
+        // Does nothing until a record or load has resolved animObj.
+        if (GUI.Button(new Rect(0 * scale.x, 100 * scale.y, 120 * scale.x, 50 * scale.y), "播放效果") && animObj != null) {
             SaveConfigData(Application.dataPath + "/Editor");
             WeaponAnimManager.GetInstance().PlayAnim(GameObject.Find(animName), "testAnim", float.Parse(anim_playSpeedStr));
             animObj.Stop();
@@ -262,7 +267,7 @@ public class WeaponMain : MonoBehaviour {
         try {
             float f = float.Parse(anim_playSpeedStr);
         } catch (System.Exception e) {
-            anim_playSpeedStr = "0.0";
+            daoguang_config_data["animPlaySpeed"] = anim_playSpeedStr = "0.0";
         }
         is_anim_repeat = GUI.Toggle(new Rect(0 * scale.x, 200 * scale.y, 120 * scale.x, 50 * scale.y), is_anim_repeat, "是否循环");
         if (is_anim_record) {
