@@ -55,10 +55,22 @@ public class MiscTests
         Assert.Same(look, bezier.target);
         Assert.Equal(new Vector3(10, 0, 10), cam.position);
         Assert.True(Vector3.Distance(Vector3.right, cam.forward) < 1e-4f);
-        // The frame handlers get the running total since the component's first Update (17 frames).
-        Assert.Equal(0.34, Convert.ToDouble(lua["ft"]), 3);
-        Assert.Equal(0.34, Convert.ToDouble(lua["ct"]), 3);
-        Assert.InRange(Convert.ToDouble(lua["pt"]), 0.2, 0.26);
+        // The handlers get the running time since PlayAni (15 frames).
+        Assert.Equal(0.30, Convert.ToDouble(lua["ft"]), 3);
+        Assert.Equal(0.30, Convert.ToDouble(lua["ct"]), 3);
+        Assert.InRange(Convert.ToDouble(lua["pt"]), 0.18, 0.22);
+
+        // Played again: each handler runs once per event, timed from this play.
+        ctrl.PlayAni();
+        Engine.RunFrames(15);
+        Assert.Equal("start,point,point,point,end,start,point,point,point,end", lua.GetFunction("Log").Call()[0]);
+        Assert.Equal(0.30, Convert.ToDouble(lua["ft"]), 3);
+        // A destroyed component is called no more when the path plays.
+        UnityEngine.Object.Destroy(ctrl.gameObject);
+        Engine.Frame();
+        animator.Play();
+        Engine.RunFrames(15);
+        Assert.Equal("start,point,point,point,end,start,point,point,point,end", lua.GetFunction("Log").Call()[0]);
         lua.Dispose();
     }
 
@@ -120,6 +132,21 @@ public class MiscTests
         Assert.Empty(player.live["hilt"]);
         Engine.RunFrames(20);
         Assert.Empty(player.live["tip"]);
+
+        // A second recording samples afresh: the tip's first sample is where it has moved to since.
+        GUI.Click("动画录制");
+        Engine.Frame();
+        GUI.Click("确定");
+        Engine.Frame();
+        for (int i = 0; i < 30; i++)
+        {
+            tip.position += new Vector3(0.1f, 0, 0);
+            Engine.Frame();
+        }
+        lines = File.ReadAllLines(data + "/StreamingAssets/wl/1.dat");
+        hiltCount = int.Parse(lines[2]);
+        Assert.InRange(hiltCount, 9, 12);
+        Assert.True(float.Parse(lines[6 + 3 * hiltCount].Split(',')[0]) > 3.5f, lines[6 + 3 * hiltCount]);
 
         GUI.Click("不限帧");
         Engine.Frame();
