@@ -58,7 +58,7 @@ public class ManualFps : MonoBehaviour
         if (IsDebug)
         {
             tick_f += t;
-            sleepRatioIntervalT += tick_f;
+            sleepRatioIntervalT += t + waitTotalSeconds;
             if (sleepRatioIntervalT >= 1000)
             {
                 sleepRatioIntervalT = 0;
