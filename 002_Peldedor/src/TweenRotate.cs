@@ -52,7 +52,7 @@ public class TweenRotate : MonoBehaviour
 
         // Reset to start so every restart turns from the same angle.
         transform.localEulerAngles = start;
-        tw = transform.DORotate(end, dulation).SetLoops(loops, loopType).SetDelay(delay).SetEase(ease);
+        tw = transform.DOLocalRotate(end, dulation).SetLoops(loops, loopType).SetDelay(delay).SetEase(ease);
     }
 
     [ContextMenu("Play")]

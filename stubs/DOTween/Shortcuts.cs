@@ -16,10 +16,10 @@ namespace DG.Tweening
                 new Vector3(0f, endValue, 0f), duration);
         }
 
-        /// <summary>World rotation by euler angles; each axis turns the short way (RotateMode.Fast).</summary>
-        public static Tweener DORotate(this Transform target, Vector3 endValue, float duration)
+        /// <summary>Local rotation by euler angles; each axis turns the short way (RotateMode.Fast).</summary>
+        public static Tweener DOLocalRotate(this Transform target, Vector3 endValue, float duration)
         {
-            var t = DOTween.To(() => target.eulerAngles, v => target.rotation = Quaternion.Euler(v), endValue, duration);
+            var t = DOTween.To(() => target.localEulerAngles, v => target.localRotation = Quaternion.Euler(v), endValue, duration);
             t.shortest = (from, end) => from + new Vector3(Delta(from.x, end.x), Delta(from.y, end.y), Delta(from.z, end.z));
             return t;
         }

@@ -19,7 +19,7 @@ namespace DG.Tweening
         internal Vector3 from, change, end;
         internal Func<Vector3> getter;
         internal Action<Vector3> setter;
-        internal Func<Vector3, Vector3, Vector3> shortest;   // DORotate: end adjusted from the start value
+        internal Func<Vector3, Vector3, Vector3> shortest;   // DOLocalRotate: end adjusted from the start value
 
         // The start value is read when the tween starts (after its delay), as DOTween does.
         internal void Update(float dt)
