@@ -130,7 +130,9 @@ public class NodePathFind
             road.Add(_nodes[j]);
         }
 
-        road.Add(_nodes[sp]);
+        // An ep that sp cannot reach leaves the road empty.
+        if (dist[ep] < INF)
+            road.Add(_nodes[sp]);
         // Built from ep backwards, so it is reversed to run from sp to ep.
         road.Reverse();
     }
