@@ -56,13 +56,22 @@ namespace copyFile
 
                     foreach (Process p in pp)
                     {
-                        // The matched process name is kept so the restart launches the same
-                        // executable name.
-                        Config.killProcessName = p.ProcessName;
-                        p.Kill();
-                        // Waiting lets the process release file locks before copying; a timeout
-                        // does not throw, so copying may still hit locked files and retry.
-                        p.WaitForExit(2000);
+                        // One process that fails (exited already, access denied) is logged and the
+                        // rest are still killed.
+                        try
+                        {
+                            // The matched process name is kept so the restart launches the same
+                            // executable name.
+                            Config.killProcessName = p.ProcessName;
+                            p.Kill();
+                            // Waiting lets the process release file locks before copying; a timeout
+                            // does not throw, so copying may still hit locked files and retry.
+                            p.WaitForExit(2000);
+                        }
+                        catch (Exception e)
+                        {
+                            Log.logError("kill thread:" + Config.gameThreadName + "error,Exception:" + e.ToString());
+                        }
                     }
                 }
                 else
