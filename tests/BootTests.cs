@@ -56,6 +56,17 @@ public class BootTests : TestBoot
     }
 
     [Fact]
+    public void InTheEditorTheBootIndexesResourcesLocal()
+    {
+        Directory.CreateDirectory(Path.Combine(data, "Resources_Local", "Lua"));
+        File.WriteAllText(Path.Combine(data, "Resources_Local", "Lua", "Readme"), "");   // no extension
+        ExampleHost.SetPaths(data, Path.Combine(data, "persistent"), RuntimePlatform.OSXEditor);
+        ExampleHost.BuildScene();
+        Assert.True(ExampleHost.RunBoot());
+        Assert.Equal("Assets/Resources_Local/Lua/Readme", GameWorld.GetResourcesFilePath("Lua/Readme"));
+    }
+
+    [Fact]
     public void RestartRunsTheRestartChainOnce()
     {
         GameWorld gw = Boot();
@@ -196,6 +207,18 @@ public class BootTests : TestBoot
         int port = ((IPEndPoint)closed.LocalEndpoint).Port;
         closed.Stop();
         gw.startTcpConnect("127.0.0.1", port, 5, Cb("tcpOk"), Cb("tcpFail"));
+        // A connect still pending (the listener's queue is full) fails at once when stopped.
+        TcpListener full = new TcpListener(IPAddress.Loopback, 0);
+        full.Start(0);
+        TcpClient queued = new TcpClient();
+        queued.Connect(IPAddress.Loopback, ((IPEndPoint)full.LocalEndpoint).Port);
+        gw.startTcpConnect("127.0.0.1", ((IPEndPoint)full.LocalEndpoint).Port, 60, Cb("pendOk"), Cb("pendFail"));
+        Engine.RunFrames(2);
+        gw.stopAllTcpConnect();
+        System.Diagnostics.Stopwatch w = System.Diagnostics.Stopwatch.StartNew();
+        Assert.True(FramesUntil(() => Get("pendFail") != null) && w.Elapsed.TotalSeconds < 5);
+        queued.Close();
+        full.Stop();
         using (HttpServer http = new HttpServer())
         {
             gw.getHttpMessage(http.Url + "missing", Cb("got"), Cb("getFail"));
@@ -213,7 +236,7 @@ public class BootTests : TestBoot
         }
         Assert.Equal(true, Get("tcpFail"));
         Assert.Equal("Error! Http time out!", Get("slowFail"));
-        Assert.Null(Get("tcpOk") ?? Get("got") ?? Get("posted") ?? Get("postFail") ?? Get("slowOk"));
+        Assert.Null(Get("tcpOk") ?? Get("pendOk") ?? Get("got") ?? Get("posted") ?? Get("postFail") ?? Get("slowOk"));
     }
 
     [Fact]

@@ -49,6 +49,8 @@ namespace UnityEngine
         public string error { get { return m_Done ? m_Error : null; } }
         public string text { get { return m_Done && m_Bytes != null ? Encoding.UTF8.GetString(m_Bytes) : string.Empty; } }
         public override bool keepWaiting { get { return !m_Done; } }
+        /// <summary>Nothing native to free here; a request still running just ends unread.</summary>
+        public void Dispose() { }
     }
 
     /// <summary>A form with no fields: its URL-encoded body is empty.</summary>

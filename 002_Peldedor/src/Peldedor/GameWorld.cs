@@ -298,7 +298,7 @@ namespace Peldedor
                 // Backslashes are turned into slashes first so that the data path prefix matches
                 // and is replaced with "Assets".
                 string assetName = file.Replace('\\', '/').Replace(Application.dataPath, "Assets");
-                string assetPath = assetName.Replace(extendName, string.Empty).Replace("Assets/Resources_Local/","").ToLower();
+                string assetPath = (extendName.Length > 0 ? assetName.Replace(extendName, string.Empty) : assetName).Replace("Assets/Resources_Local/","").ToLower();
 
                 if (!resoureceList.ContainsKey(assetPath))
                 {
@@ -422,6 +422,9 @@ namespace Peldedor
                 // Redirect standard output
                 using (Process process = Process.Start(start))
                 {
+                    // Stderr is drained while stdout is read, so neither full pipe can block the
+                    // script and this thread on each other.
+                    System.Threading.Tasks.Task<string> errorText = process.StandardError.ReadToEndAsync();
                     using (System.IO.StreamReader reader = process.StandardOutput)
                     {
                         string result = reader.ReadToEnd();
@@ -433,7 +436,7 @@ namespace Peldedor
                     }
                     using (System.IO.StreamReader errorReader = process.StandardError)
                     {
-                        string result = errorReader.ReadToEnd();
+                        string result = errorText.Result;
                         if (!string.IsNullOrEmpty(result))
                         {
                             UnityEngine.Debug.Log("python执行->不合理解析文件时遇到错误：\n" + result);
@@ -892,6 +895,10 @@ namespace Peldedor
             {
                 try
                 {
+                    // A connect still pending is aborted by closing the socket, so EndConnect
+                    // returns at once instead of blocking until the system's own connect timeout.
+                    if (!cltCon.ars.IsCompleted)
+                        cltCon.clt.Close();
                     cltCon.clt.EndConnect(cltCon.ars);
                 }
                 catch (System.Exception)
@@ -1011,6 +1018,7 @@ namespace Peldedor
                 }
                 else if( time + wwwTimeOutInterval <= Time.realtimeSinceStartup )
                 {
+                    www.Dispose();
                     try
                     {
                         failcb.BeginPCall();
