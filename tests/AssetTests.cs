@@ -86,12 +86,19 @@ public class AssetTests : TestBoot
         rm.UnloadAll(true);
         Assert.False(rm.IsExist("art/uiassets/atlas/icons"));
 
-        // Restart drops every bundle and cached object and reads the manifest again.
+        // Restart drops every bundle and cached object and reads the manifest again; a load still
+        // queued (the queue waits while a scene loads) lets go of its dependencies, so they unload
+        // again afterwards.
+        ResourceMgr.Load("ui/panel", "", typeof(GameObject), Record, "dropped");
+        uLoadAssetDefine.IS_LOADING_SCENE = true;
         gw.isRestart = true;
-        Engine.Frame();
+        try { Engine.Frame(); }
+        finally { uLoadAssetDefine.IS_LOADING_SCENE = false; }
         Assert.False(rm.IsExist("font/simhei"));
         Assert.Null(rm.GetCacheObject("ui/panel", ""));
         Assert.Equal(new[] { "art/common", "font/simhei", "art/shader/ui" }, rm.GetDependFileArray("ui/panel"));
+        ResourceMgr.LoadImme("ui/panel", "", typeof(GameObject));
+        Assert.False(rm.IsExist("ui/panel") || rm.IsExist("art/common"));
 
         // The Android player loads them from its package (the logo at boot too), the archive in it first.
         Write("prefab/ui/loading/logo", "asset logo");

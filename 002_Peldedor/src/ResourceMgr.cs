@@ -74,14 +74,18 @@ public class ResourceMgr
         foreach (KeyValuePair<string, Dictionary<string, object>> AssetBundle in m_objectList)
         {
             Debug.Log("AssetBundle:" + AssetBundle.Key);
+            logInfo += "AssetBundle:" + AssetBundle.Key + "\n";
             foreach (KeyValuePair<string, object> kv in AssetBundle.Value)
             {
                 total++;
                 Debug.Log("\t\t" + kv.Key);
+                logInfo += "\t\t" + kv.Key + "\n";
             }
         }
         Debug.Log("AssetBundle Load Totals:" + m_assetfileList.Count.ToString()
                   + "Asset Memory Object Totals:" + total.ToString());
+        logInfo += "AssetBundle Load Totals:" + m_assetfileList.Count.ToString()
+                  + "Asset Memory Object Totals:" + total.ToString();
 
         Debug.Log("=========================Resource Manager End=============================");
 
@@ -115,7 +119,6 @@ public class ResourceMgr
 
     public void Restart()
     {
-        m_assetBundleManifest = null;
         ClearCacheObjects();
 
         // Stop all working item.
@@ -130,8 +133,10 @@ public class ResourceMgr
         }
         LoadAssetItem.Restart();
 
-        // Update to Release them.
+        // Update to Release them. The manifest is dropped only after, so the finished works
+        // release their dependencies' references too.
         UpdateWorking();
+        m_assetBundleManifest = null;
 
         // Force Clear GAssetBundle;
         foreach (KeyValuePair<string, GAssetBundle> pair in m_assetfileList)
@@ -511,6 +516,7 @@ public class ResourceMgr
 
         if (IsExist(filename))
         {
+            ab.Unload(false);
             return;
         }
 
