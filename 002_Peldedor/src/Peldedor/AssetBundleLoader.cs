@@ -43,7 +43,7 @@ namespace Peldedor
 
         /// <summary>
         /// In bundle mode the callback runs whenever ResourceMgr finishes. In the other branch it
-        /// runs before this method returns and is invoked without a null check, so cb must be set.
+        /// runs before this method returns. A null cb is skipped in both.
         /// </summary>
         public static void Load(string assetbundle, string assetName, System.Type resType, System.Action<object, object> cb, object arg)
         {
@@ -56,7 +56,8 @@ namespace Peldedor
                 string path = GameWorld.GetResourcesFilePath(assetbundle);
                 string extension = IO.Path.GetExtension(path);
                 Object res = ResourcesLoadAsset(assetbundle, resType);
-                cb(res, arg);
+                if (cb != null)
+                    cb(res, arg);
             }
         }
         public static void Load(string assetbundle, System.Type resType, System.Action<object, object> cb, object arg)

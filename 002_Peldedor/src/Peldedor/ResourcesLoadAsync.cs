@@ -64,7 +64,9 @@ namespace Peldedor
                 {
                     if (_IsInCache)
                     {
-                        return ResourcesLoad.IsLoadedFinish(Res);
+                        // A pending load that failed and was dropped leaves Res neither cached
+                        // nor loading; the item then finishes like the one that started it.
+                        return ResourcesLoad.IsLoadedFinish(Res) || !ResourcesLoad.IsInCache(Res);
                     }
                     else
                     {
