@@ -156,6 +156,7 @@ public class SDKInterface : MonoBehaviour
         {
             callback(www);
             isLogSending = false;
+            www.Dispose();
         }
     }
 
@@ -212,18 +213,18 @@ public class SDKInterface : MonoBehaviour
             string str = string.Format("{0}" + 
                 "rm&n={1}&m={2}&s={3}&os={4}&net={5}&mac={6}&op={7}&did={8}&imei={9}&lac={10}&ch={11}&acc={12}&count={13}",
                logURL,
-               GetDeviceInfo("name"),
-               GetDeviceInfo("model"),
-               GetDeviceInfo("screen"),
-               GetDeviceInfo("os"),
-               GetDeviceInfo("net"),
-               GetDeviceInfo("mac"),
-               GetDeviceInfo("op"),
-               GetDeviceInfo("did"),
-               GetDeviceInfo("imei"),
-               GetDeviceInfo("loc"),
-               GetLoginChannel(),
-               GetUserAccount(),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("name")),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("model")),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("screen")),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("os")),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("net")),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("mac")),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("op")),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("did")),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("imei")),
+               System.Net.WebUtility.UrlEncode(GetDeviceInfo("loc")),
+               System.Net.WebUtility.UrlEncode(GetLoginChannel()),
+               System.Net.WebUtility.UrlEncode(GetUserAccount()),
                logCount);
 
             // With no logURL set, the dropped entries leave no trace beyond the error log.
