@@ -39,8 +39,7 @@ namespace Peldedor
             }
             // Names are lowered before they reach the archive, so callers may pass any case.
             path = path.ToLower();
-            bool ret = Evp_File_Exists(path);
-            return ret;
+            return Evp_File_Exists(path);
         }
 
         //读取文件
