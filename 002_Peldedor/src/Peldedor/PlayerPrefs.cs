@@ -83,8 +83,7 @@ namespace Peldedor
         private static string ChangeCoding(string path)
         {
             byte[] temp = Encoding.UTF8.GetBytes(path);
-            string result = Encoding.UTF8.GetString(temp);
-            return result;
+            return Encoding.UTF8.GetString(temp);
         }
 
         /// <summary>
