@@ -145,7 +145,7 @@ namespace Peldedor
             string fullPath = fullPathForFilename(fileName);
             if (fullPath[0] != '/')
             {
-                ZipFile zip0 = null;
+                ZipFile zipFile = null;
                 // Every caller in this file passes false, so the sync handle is used.
                 if (forAsync)
                 {
@@ -154,7 +154,7 @@ namespace Peldedor
                         zipForAsync = ZipFile.Read(zipRootPath);
                         RemoveUnusedFileInZip(forAsync);
                     }
-                    zip0 = zipForAsync;
+                    zipFile = zipForAsync;
                 }
                 else
                 {
@@ -163,10 +163,10 @@ namespace Peldedor
                         zip = ZipFile.Read(zipRootPath);
                         RemoveUnusedFileInZip(forAsync);
                     }
-                    zip0 = zip;
+                    zipFile = zip;
                 }
 
-                ZipEntry entry = zip0[fullPath];
+                ZipEntry entry = zipFile[fullPath];
                 if (null != entry)
                 {
                     using (System.IO.MemoryStream mStream = new System.IO.MemoryStream())
