@@ -53,8 +53,7 @@ namespace Peldedor
         public static UnityEngine.Object FuncGetResource(PackageInfo info, out int size)
         {
             size = 0;
-            UnityEngine.Object prefab = Resources.Load(info.key);
-            return prefab;
+            return Resources.Load(info.key);
         }
         public static AsyncOperation FuncAsyncGetResource(PackageInfo info)
         {
@@ -163,18 +162,17 @@ namespace Peldedor
                         Object asyncPrefab = FuncGetAsyncResource(async);
                         if (asyncPrefab != null)
                         {
-                            Object value = asyncPrefab;
                             if (instantiate)
                             {
-                                prefab = (Object)Object.Instantiate(value);
+                                prefab = Object.Instantiate(asyncPrefab);
                             }
                             else
                             {
-                                prefab = value;
+                                prefab = asyncPrefab;
                             }
                             // The cache keeps the loaded asset, not the instantiated copy, so
                             // later instantiate calls clone the original.
-                            GenericSingleton<ResourcesLoad>.Instance._SetObjectToCache(package, value);
+                            GenericSingleton<ResourcesLoad>.Instance._SetObjectToCache(package, asyncPrefab);
 
                         }
                         else
@@ -315,8 +313,7 @@ namespace Peldedor
         /// </summary>
         private static PackageInfo ParsePackageInfo(string name)
         {
-            PackageInfo package = new PackageInfo(name);
-            return package;
+            return new PackageInfo(name);
         }
     }
 }
