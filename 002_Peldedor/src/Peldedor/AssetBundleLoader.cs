@@ -38,7 +38,7 @@ namespace Peldedor
 
         public static void Load(string assetbundle, System.Action<object, object> cb, object arg)
         {
-            AssetBundleLoader.Load(assetbundle, (System.Type)null, cb, arg);
+            AssetBundleLoader.Load(assetbundle, null, cb, arg);
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace Peldedor
                     sDownStopwatch.Reset();
                     sDownStopwatch.Start();
                 }
-                Object b = Object.Instantiate(res);
+                Object clone = Object.Instantiate(res);
                 if (uLoadAssetDefine.LOG_LOAD_OPEN)
                 {
                     sDownStopwatch.Stop();
@@ -167,7 +167,7 @@ namespace Peldedor
                         Logger.Log(string.Format("++++ ABLoader Instantiate name = {0}, asset = {1}, time = {2}", assetbundle, assetName, sDownStopwatch.ElapsedMilliseconds));
                     }
                 }
-                return b;
+                return clone;
             }
             else
             {
