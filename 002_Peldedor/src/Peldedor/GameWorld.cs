@@ -502,8 +502,7 @@ namespace Peldedor
             if (uiParent != null)
             {
                 string logoPath = "Prefab/UI/Loading/logo";
-                UnityEngine.Object oj = AssetBundleLoader.Down(logoPath, typeof(GameObject), true);
-                GameObject logo = oj as GameObject;
+                GameObject logo = AssetBundleLoader.Down(logoPath, typeof(GameObject), true) as GameObject;
                 if (logo != null)
                 {
                     logo.name = "logo";
