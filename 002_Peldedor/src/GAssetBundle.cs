@@ -110,10 +110,10 @@ public class GAssetBundle
         object res = null;
         if (mAssetBundle.isStreamedSceneAssetBundle)
         {
-            string[] ss = mAssetBundle.GetAllScenePaths();
-            if (ss.Length > 0)
+            string[] scenePaths = mAssetBundle.GetAllScenePaths();
+            if (scenePaths.Length > 0)
             {
-                res = ss[0];
+                res = scenePaths[0];
             }
         }
         else
