@@ -199,7 +199,7 @@ public class LoadABWork
                 {
                     item.OnEnter(this);
                 }
-                bool b = item.OnUpdate(this);
+                bool bContinue = item.OnUpdate(this);
                 if (item.IsFinish())
                 {
                     mLoadAssetList.RemoveAt(i);
@@ -210,7 +210,7 @@ public class LoadABWork
                 }
 
                 // An item holding the last asset slot stops the rest of the list for this frame.
-                if (!b)
+                if (!bContinue)
                 {
                     break;
                 }
