@@ -411,11 +411,11 @@ public class ResourceMgr
                 {
                     assetBundleLoadItem.OnEnter();
                 }
-                bool bFinish = assetBundleLoadItem.OnUpdate();
+                bool bContinue = assetBundleLoadItem.OnUpdate();
 
                 // OnUpdate's result and IsFinish are checked separately. A finished item is
                 // removed and i steps back so the next item is not skipped. If OnUpdate did not
-                // report done, the loop stops, so later items wait for a later frame.
+                // return true, the loop stops, so later items wait for a later frame.
                 if (assetBundleLoadItem.IsFinish())
                 {
                     mLoadWorking.RemoveAt(i);
@@ -440,7 +440,7 @@ public class ResourceMgr
                     Pool<LoadABWork>.Instance.Release(assetBundleLoadItem);
                 }
 
-                if (!bFinish)
+                if (!bContinue)
                 {
                     break; // 一次只处理一项
                 }
@@ -683,8 +683,7 @@ public class ResourceMgr
         {
 			if(m_assetfileList[filename].IsAltas == false)
 			{
-				GAssetBundle _assetBundle = m_assetfileList[filename];
-				UnloadAssetBundle(_assetBundle, true, false);
+				UnloadAssetBundle(m_assetfileList[filename], true, false);
 			}
         }
 
