@@ -36,7 +36,7 @@ public class ResourceMgr
     /// Counts cache removals and bundle unloads since the last Resources.UnloadUnusedAssets; Update
     /// compares it with UNLOADUNUSED_VALUE.
     /// </summary>
-    private static uint IsCanClean = 0;
+    private static uint pendingCleanCount = 0;
     private List<string> filterFileList = new List<string>();
     public ResourceMgr()
     {
@@ -466,11 +466,11 @@ public class ResourceMgr
             // happen at 125 s or later. unloadTime is updated only when a run happens.
             if (Time.realtimeSinceStartup - unloadTime >= 25f)
             {
-                if (IsCanClean >= uLoadAssetDefine.UNLOADUNUSED_VALUE)
+                if (pendingCleanCount >= uLoadAssetDefine.UNLOADUNUSED_VALUE)
                 {
                     unloadTime = Time.realtimeSinceStartup;
                     Resources.UnloadUnusedAssets();
-                    IsCanClean = 0;
+                    pendingCleanCount = 0;
                 }
             }
         }
@@ -697,7 +697,7 @@ public class ResourceMgr
         {
 
             m_objectList.Remove(filename);
-            IsCanClean++;
+            pendingCleanCount++;
         }
     }
 
@@ -1162,7 +1162,7 @@ public class ResourceMgr
 				UnloadDependFile(fileName, bunloadAtlas);
 			}
 
-            IsCanClean++;
+            pendingCleanCount++;
             assetbundle.ResetData();
             Pool<GAssetBundle>.Instance.Release(assetbundle);
 		}
