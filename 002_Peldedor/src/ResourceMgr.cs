@@ -36,7 +36,7 @@ public class ResourceMgr
     /// Counts cache removals and bundle unloads since the last Resources.UnloadUnusedAssets; Update
     /// compares it with UNLOADUNUSED_VALUE.
     /// </summary>
-    private static uint IsCanClean = 0;
+    private static uint pendingCleanCount = 0;
     private List<string> filterFileList = new List<string>();
     public ResourceMgr()
     {
@@ -411,11 +411,11 @@ public class ResourceMgr
                 {
                     assetBundleLoadItem.OnEnter();
                 }
-                bool bFinish = assetBundleLoadItem.OnUpdate();
+                bool bContinue = assetBundleLoadItem.OnUpdate();
 
                 // OnUpdate's result and IsFinish are checked separately. A finished item is
                 // removed and i steps back so the next item is not skipped. If OnUpdate did not
-                // report done, the loop stops, so later items wait for a later frame.
+                // return true, the loop stops, so later items wait for a later frame.
                 if (assetBundleLoadItem.IsFinish())
                 {
                     mLoadWorking.RemoveAt(i);
@@ -440,7 +440,7 @@ public class ResourceMgr
                     Pool<LoadABWork>.Instance.Release(assetBundleLoadItem);
                 }
 
-                if (!bFinish)
+                if (!bContinue)
                 {
                     break; // 一次只处理一项
                 }
@@ -466,11 +466,11 @@ public class ResourceMgr
             // happen at 125 s or later. unloadTime is updated only when a run happens.
             if (Time.realtimeSinceStartup - unloadTime >= 25f)
             {
-                if (IsCanClean >= uLoadAssetDefine.UNLOADUNUSED_VALUE)
+                if (pendingCleanCount >= uLoadAssetDefine.UNLOADUNUSED_VALUE)
                 {
                     unloadTime = Time.realtimeSinceStartup;
                     Resources.UnloadUnusedAssets();
-                    IsCanClean = 0;
+                    pendingCleanCount = 0;
                 }
             }
         }
@@ -683,8 +683,7 @@ public class ResourceMgr
         {
 			if(m_assetfileList[filename].IsAltas == false)
 			{
-				GAssetBundle _assetBundle = m_assetfileList[filename];
-				UnloadAssetBundle(_assetBundle, true, false);
+				UnloadAssetBundle(m_assetfileList[filename], true, false);
 			}
         }
 
@@ -698,7 +697,7 @@ public class ResourceMgr
         {
 
             m_objectList.Remove(filename);
-            IsCanClean++;
+            pendingCleanCount++;
         }
     }
 
@@ -1163,7 +1162,7 @@ public class ResourceMgr
 				UnloadDependFile(fileName, bunloadAtlas);
 			}
 
-            IsCanClean++;
+            pendingCleanCount++;
             assetbundle.ResetData();
             Pool<GAssetBundle>.Instance.Release(assetbundle);
 		}
