@@ -107,8 +107,7 @@ public class MyInputModule : StandaloneInputModule
     /// </summary>
     public List<PointerEventData> GetTouchList()
     {
-        List<PointerEventData> list = new List<PointerEventData>(m_PointerData.Values);
-        return list;
+        return new List<PointerEventData>(m_PointerData.Values);
     }
     
     /// <summary>
