@@ -76,7 +76,7 @@ public class MyInputModule : StandaloneInputModule
 
     public void DisposeLuaFunction()
     {
-		for (int i = m_luaFunList.Count, n = 0; n < i; n++)
+		for (int count = m_luaFunList.Count, n = 0; n < count; n++)
 		{
 			if (m_luaFunList[n] != null)
 			{
