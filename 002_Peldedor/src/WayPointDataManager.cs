@@ -76,8 +76,8 @@ public class WayPointDataManager : MonoBehaviour {
             if (removeIndex != null && removeIndex.Count > 0)
             {
                 removeIndex.Reverse();
-                removeIndex.ForEach(node => {
-                    mListPoints.RemoveAt(node);
+                removeIndex.ForEach(index => {
+                    mListPoints.RemoveAt(index);
                 });
                 return;
             }
@@ -116,8 +116,8 @@ public class WayPointDataManager : MonoBehaviour {
             if (removeIndex != null && removeIndex.Count > 0)
             {
                 removeIndex.Reverse();
-                removeIndex.ForEach(node => {
-                    start.m_Links.RemoveAt(node);
+                removeIndex.ForEach(index => {
+                    start.m_Links.RemoveAt(index);
                 });
             }
             start.m_Links.ForEach(child => { 
