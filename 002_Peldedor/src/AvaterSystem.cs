@@ -51,10 +51,10 @@ public class AvaterSystem
             string[] rotate = tags[3].Split(',');
             // A key missing from the map throws here; the check below only skips null or destroyed
             // objects.
-            GameObject w = BindObjectMap[tags[1]];
-            if (w)
+            GameObject part = BindObjectMap[tags[1]];
+            if (part)
             {
-                AddPart(w, tags[0], new Vector3(float.Parse(offset[0]), float.Parse(offset[1]), float.Parse(offset[2])),
+                AddPart(part, tags[0], new Vector3(float.Parse(offset[0]), float.Parse(offset[1]), float.Parse(offset[2])),
                     new Quaternion(float.Parse(rotate[0]), float.Parse(rotate[1]), float.Parse(rotate[2]), float.Parse(rotate[3])));
             }
         }
@@ -83,8 +83,8 @@ public class AvaterSystem
                 part.transform.localPosition = offset;
                 part.transform.localRotation = rotate;
                 // Keeps the list free of duplicates, so re-adding a part only moves it.
-                var item = bind_object_list.FindIndex(s => s == part);
-                if (item < 0)
+                var index = bind_object_list.FindIndex(s => s == part);
+                if (index < 0)
                 {
                     bind_object_list.Add(part);
                 }
@@ -99,10 +99,10 @@ public class AvaterSystem
     /// <param name="part">part 待移除的部件 </param> 
     public void RemovePart(GameObject part)
     {
-        var item = bind_object_list.FindIndex(s => s == part);
-        if (item >= 0)
+        var index = bind_object_list.FindIndex(s => s == part);
+        if (index >= 0)
         {
-            bind_object_list.RemoveAt(item);
+            bind_object_list.RemoveAt(index);
             // Parts not in the list are left where they are.
             part.transform.parent = null;
         }
