@@ -22,7 +22,7 @@ public class ManualFps : MonoBehaviour
     public bool IsDebug;
     public float sleepRatio;
 
-    private int waitTotalSeconds;
+    private int waitTotalMs;
 
     private bool IsAddSleep;
 
@@ -58,11 +58,11 @@ public class ManualFps : MonoBehaviour
         if (IsDebug)
         {
             tick_f += t;
-            sleepRatioIntervalT += t + waitTotalSeconds;
+            sleepRatioIntervalT += t + waitTotalMs;
             if (sleepRatioIntervalT >= 1000)
             {
                 sleepRatioIntervalT = 0;
-                sleepRatio = (int)(((float)waitTotalSeconds / (float)(t + waitTotalSeconds)) * 100);
+                sleepRatio = (int)(((float)waitTotalMs / (float)(t + waitTotalMs)) * 100);
             }
         }
         if (tick_t >= intervalT)
@@ -76,18 +76,18 @@ public class ManualFps : MonoBehaviour
         {
             // Integer milliseconds: fps 60 gives 16, so a 10 ms frame sleeps 6 ms.
             int orgin_t = (int)(1000 / (float)fps);
-            waitTotalSeconds = orgin_t - t;
-            if (waitTotalSeconds <= 0)
+            waitTotalMs = orgin_t - t;
+            if (waitTotalMs <= 0)
             {
-                waitTotalSeconds = 0;
+                waitTotalMs = 0;
                 if (IsAddSleep)
                 {
-                    waitTotalSeconds = sleepTotal;
+                    waitTotalMs = sleepTotal;
                 }
             }
 
-            Thread.Sleep(waitTotalSeconds);
-            tick_f += waitTotalSeconds;
+            Thread.Sleep(waitTotalMs);
+            tick_f += waitTotalMs;
         }
 
         t1 = Time.realtimeSinceStartup;
