@@ -330,10 +330,7 @@ public class gcloud_voice_IGCloudVoiceExtensionWrap
 			string token = ToLua.CheckString(L, 3);
 			int timeout = (int)LuaDLL.luaL_checknumber(L, 4);
 			// Argument 5 must be a GCloudVoiceRole value as exposed to Lua, not just any object.
-			// Its boxed value is unboxed through int before the enum cast. That only works while
-			// the enum's underlying type is int; any other underlying type would throw
-			// InvalidCastException, which is then reported to Lua as an error.
-			gcloud_voice.GCloudVoiceRole role = (gcloud_voice.GCloudVoiceRole)(int)ToLua.CheckObject(L, 5, typeof(gcloud_voice.GCloudVoiceRole));
+			gcloud_voice.GCloudVoiceRole role = (gcloud_voice.GCloudVoiceRole)ToLua.CheckObject(L, 5, typeof(gcloud_voice.GCloudVoiceRole));
 			int requestId = (int)LuaDLL.luaL_checknumber(L, 6);
 			int o = iGCloudVoiceExtension.JoinNationalRoom_Token(roomName, token, timeout, role, requestId);
 			LuaDLL.lua_pushinteger(L, o);
@@ -648,9 +645,8 @@ public class gcloud_voice_IGCloudVoiceExtensionWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			gcloud_voice.IGCloudVoiceExtension iGCloudVoiceExtension = (gcloud_voice.IGCloudVoiceExtension)ToLua.CheckObject(L, 1, typeof(gcloud_voice.IGCloudVoiceExtension));
-			// Argument 2 must be a SoundEffects value as exposed to Lua. It is unboxed through
-			// int, which relies on the enum's underlying type being int.
-			gcloud_voice.SoundEffects eff = (gcloud_voice.SoundEffects)(int)ToLua.CheckObject(L, 2, typeof(gcloud_voice.SoundEffects));
+			// Argument 2 must be a SoundEffects value as exposed to Lua.
+			gcloud_voice.SoundEffects eff = (gcloud_voice.SoundEffects)ToLua.CheckObject(L, 2, typeof(gcloud_voice.SoundEffects));
 			int o = iGCloudVoiceExtension.SetVoiceEffects(eff);
 			LuaDLL.lua_pushinteger(L, o);
 			return 1;
@@ -1031,11 +1027,10 @@ public class gcloud_voice_IGCloudVoiceExtensionWrap
 			gcloud_voice.IGCloudVoiceExtension iGCloudVoiceExtension = (gcloud_voice.IGCloudVoiceExtension)ToLua.CheckObject(L, 1, typeof(gcloud_voice.IGCloudVoiceExtension));
 			string beTranslatedText = ToLua.CheckString(L, 2);
 			// Arguments 3 and 4 are SpeechLanguageType values and argument 5 is a
-			// SpeechTranslateType value. All three are unboxed through int, which relies on int
-			// being their underlying type.
-			gcloud_voice.SpeechLanguageType beTranslatedLanguage = (gcloud_voice.SpeechLanguageType)(int)ToLua.CheckObject(L, 3, typeof(gcloud_voice.SpeechLanguageType));
-			gcloud_voice.SpeechLanguageType targetLanguage = (gcloud_voice.SpeechLanguageType)(int)ToLua.CheckObject(L, 4, typeof(gcloud_voice.SpeechLanguageType));
-			gcloud_voice.SpeechTranslateType speechTranslateType = (gcloud_voice.SpeechTranslateType)(int)ToLua.CheckObject(L, 5, typeof(gcloud_voice.SpeechTranslateType));
+			// SpeechTranslateType value.
+			gcloud_voice.SpeechLanguageType beTranslatedLanguage = (gcloud_voice.SpeechLanguageType)ToLua.CheckObject(L, 3, typeof(gcloud_voice.SpeechLanguageType));
+			gcloud_voice.SpeechLanguageType targetLanguage = (gcloud_voice.SpeechLanguageType)ToLua.CheckObject(L, 4, typeof(gcloud_voice.SpeechLanguageType));
+			gcloud_voice.SpeechTranslateType speechTranslateType = (gcloud_voice.SpeechTranslateType)ToLua.CheckObject(L, 5, typeof(gcloud_voice.SpeechTranslateType));
 			int requestID = (int)LuaDLL.luaL_checknumber(L, 6);
 			int o = iGCloudVoiceExtension.SpeechTranslate(beTranslatedText, beTranslatedLanguage, targetLanguage, speechTranslateType, requestID);
 			LuaDLL.lua_pushinteger(L, o);
