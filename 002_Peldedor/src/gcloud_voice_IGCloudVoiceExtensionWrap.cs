@@ -453,24 +453,24 @@ public class gcloud_voice_IGCloudVoiceExtensionWrap
 		{
 			// The top of the stack counts the extension object too. A count of 1 means the call
 			// has no extra argument, and a count of 2 means it carries fromHardware.
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// CheckTypes has already verified the types at this point, so ToObject is used here
 			// instead of the checking variant.
-			if (num == 1 && TypeChecker.CheckTypes(L, 1, typeof(gcloud_voice.IGCloudVoiceExtension)))
+			if (count == 1 && TypeChecker.CheckTypes(L, 1, typeof(gcloud_voice.IGCloudVoiceExtension)))
 			{
 				gcloud_voice.IGCloudVoiceExtension iGCloudVoiceExtension = (gcloud_voice.IGCloudVoiceExtension)ToLua.ToObject(L, 1);
 				int micLevel = iGCloudVoiceExtension.GetMicLevel();
 				LuaDLL.lua_pushinteger(L, micLevel);
 				return 1;
 			}
-			if (num == 2 && TypeChecker.CheckTypes(L, 1, typeof(gcloud_voice.IGCloudVoiceExtension), typeof(bool)))
+			if (count == 2 && TypeChecker.CheckTypes(L, 1, typeof(gcloud_voice.IGCloudVoiceExtension), typeof(bool)))
 			{
-				gcloud_voice.IGCloudVoiceExtension iGCloudVoiceExtension2 = (gcloud_voice.IGCloudVoiceExtension)ToLua.ToObject(L, 1);
+				gcloud_voice.IGCloudVoiceExtension iGCloudVoiceExtension = (gcloud_voice.IGCloudVoiceExtension)ToLua.ToObject(L, 1);
 				// lua_toboolean is enough here because CheckTypes already required a boolean in
 				// slot 2.
 				bool fromHardware = LuaDLL.lua_toboolean(L, 2);
-				int micLevel2 = iGCloudVoiceExtension2.GetMicLevel(fromHardware);
-				LuaDLL.lua_pushinteger(L, micLevel2);
+				int micLevel = iGCloudVoiceExtension.GetMicLevel(fromHardware);
+				LuaDLL.lua_pushinteger(L, micLevel);
 				return 1;
 			}
 			// Reached for any other shape of call, such as three arguments or a number in slot 2.
