@@ -267,8 +267,8 @@ public class gcloud_voice_IGCloudVoiceExtensionWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			gcloud_voice.IGCloudVoiceExtension iGCloudVoiceExtension = (gcloud_voice.IGCloudVoiceExtension)ToLua.CheckObject(L, 1, typeof(gcloud_voice.IGCloudVoiceExtension));
-			int bGMPlayState = iGCloudVoiceExtension.GetBGMPlayState();
-			LuaDLL.lua_pushinteger(L, bGMPlayState);
+			int bgmPlayState = iGCloudVoiceExtension.GetBGMPlayState();
+			LuaDLL.lua_pushinteger(L, bgmPlayState);
 			return 1;
 		}
 		catch (Exception e)
