@@ -7,7 +7,7 @@ using Peldedor;
 using UnityEngine;
 using Xunit;
 
-// J9 asset bundles and resources, J10 preload: through the booted GameWorld, over bundles the test
+// Asset bundles and resources, and preload: through the booted GameWorld, over bundles the test
 // writes in the stand-in's text format (README, "Asset bundle format").
 public class AssetTests : TestBoot
 {

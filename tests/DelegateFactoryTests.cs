@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using LuaInterface;
 using Xunit;
 
-// J32 (delegate part): Lua functions turned into registered delegate types by DelegateFactory.
+// Lua functions turned into registered delegate types by DelegateFactory.
 public class DelegateFactoryTests : IDisposable
 {
     readonly LuaState lua = new LuaState();

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using Xunit;
 
-/// <summary>J32: LuaBinder.Bind fills a fresh state with the modules, types, delegate constructors and preloads scripts use.</summary>
+/// <summary>LuaBinder.Bind fills a fresh state with the modules, types, delegate constructors and preloads scripts use.</summary>
 public class LuaBinderTests : TestBoot
 {
     [Fact]
@@ -39,7 +39,7 @@ public class LuaBinderTests : TestBoot
         Assert.Same(Get("button"), Get("found"));
     }
 
-    /// <summary>A wrong argument to a wrap (the voice wrap of J33) or to a reflected member, and a plain assignment to an event, are Lua errors; the state stays usable.</summary>
+    /// <summary>A wrong argument to a wrap (the voice wrap) or to a reflected member, and a plain assignment to an event, are Lua errors; the state stays usable.</summary>
     [Fact]
     public void WrongArgumentsToAWrapOrAReflectedMemberRaiseLuaErrors()
     {

@@ -5,7 +5,7 @@ using System.Text;
 using Peldedor;
 using Xunit;
 
-// J7 from the booted main script, polled from its own Update (LuaLooper's frame calls); J8 LuaFile.
+// Md5Async from the booted main script, polled from its own Update (LuaLooper's frame calls); LuaFile.
 public class LuaTests : TestBoot
 {
     [Fact]

@@ -5,7 +5,7 @@ using ChannelSDK;
 using UnityEngine;
 using Xunit;
 
-// J31: SDKInterface's platform dispatch to the bridges over the channel SDK stand-in, the HTTP log
+// SDKInterface's platform dispatch to the bridges over the channel SDK stand-in, the HTTP log
 // queue, the SDK -> Lua callbacks.
 public class SdkTests : TestBoot
 {

@@ -6,7 +6,7 @@ public class TweenTests
 {
     public TweenTests() { Engine.Reset(); }
 
-    // J22: the four tween components start at Start, follow loops/delay/ease each frame, pause while
+    // The four tween components start at Start, follow loops/delay/ease each frame, pause while
     // the object is off and go on from there when it is back on.
     [Fact]
     public void TweenComponentsPlayPauseAndLoopOverFrames()

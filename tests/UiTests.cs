@@ -45,7 +45,7 @@ public class UiTests : IDisposable
         return t;
     }
 
-    // J12: Text heights follow the stand-in rule (a fontSize-wide cell per character, fontSize-high
+    // Text heights follow the stand-in rule (a fontSize-wide cell per character, fontSize-high
     // lines): 25 characters of size 20 in 200 wrap to 3 lines = 60. UIWrapCaculateHeight sizes the
     // texts and the panel; UIWrapAutoContent stacks items by their texts' heights and calls Lua.
     [Fact]
@@ -78,7 +78,7 @@ public class UiTests : IDisposable
         Assert.Equal("item0:0:0:0,item1:1:1:0,item2:2:2:0", Calls());
     }
 
-    // J13: the marker sits beside the target's centre, pulled toward the layer origin (quadrant),
+    // The marker sits beside the target's centre, pulled toward the layer origin (quadrant),
     // shown once placed; with mbIsMove it glides there by DOLocalMove.
     [Fact]
     public void UpdatePosFollowsTargetWithQuadrantOffset()
@@ -105,7 +105,7 @@ public class UiTests : IDisposable
         Assert.Equal(-130f, marker.localPosition.y, 1);   // each frame starts a new tween toward it
     }
 
-    // J14: docked beside the target's corner, then offsets in parent units; Update follows changes.
+    // Docked beside the target's corner, then offsets in parent units; Update follows changes.
     [Fact]
     public void AutoAligningDocksToTargetCorners()
     {
@@ -137,7 +137,7 @@ public class UiTests : IDisposable
         return content;
     }
 
-    // J15: group 0 starts open; a click on header 2 closes 0, opens 2, lays the headers out again
+    // Group 0 starts open; a click on header 2 closes 0, opens 2, lays the headers out again
     // and glides the content so that group 2 comes into view. Editing a closed group keeps the open
     // one as the group the next click closes; deleChild closes the item's gap at once; deleMenuChild
     // moves the later groups up; content smaller than the view stays at its top. delChild removes
@@ -199,7 +199,7 @@ public class UiTests : IDisposable
         Assert.Equal(2, c2.childCount);
     }
 
-    // J20: Outline8 spaces the characters and adds eight shadow copies under the text; TextSpacing
+    // Outline8 spaces the characters and adds eight shadow copies under the text; TextSpacing
     // spaces characters in place and starts each line afresh.
     [Fact]
     public void Outline8AndTextSpacingRewriteTheTextMesh()
@@ -228,7 +228,7 @@ public class UiTests : IDisposable
         Assert.Equal(new Vector3(-50, 0, 0), v[12].position);  // 'b' starts the new line unmoved
     }
 
-    // J11: SetCount places the rows at -i*itemSize and fills them through the Lua callback; a scroll
+    // SetCount places the rows at -i*itemSize and fills them through the Lua callback; a scroll
     // (the ScrollRect's value change) wraps the row that left the top to the bottom with its new
     // index, and it stays visible (the mended culling line reads the row's new position).
     [Fact]
@@ -285,7 +285,7 @@ public class UiTests : IDisposable
         Assert.Equal("eb", lua["edges"]);
     }
 
-    // J16: a press grows the button by a DOScale tween and a release shrinks it, each calling Lua;
+    // A press grows the button by a DOScale tween and a release shrinks it, each calling Lua;
     // a click on the selected button calls Lua and the smart-guide hook. In guide mode only the
     // target button gets its callbacks. MyGraphicRaycaster: ui camera, 3D blocking on the UI layer.
     [Fact]
@@ -352,7 +352,7 @@ public class UiTests : IDisposable
 
     class RaycasterProbe : MyGraphicRaycaster { public int Mask { get { return m_BlockingMask; } } }
 
-    // J17: a left press and release (the mouse state the host sets) reach Lua with the module's
+    // A left press and release (the mouse state the host sets) reach Lua with the module's
     // pointer data and stamp the last press times; GetTouchList lists that pointer.
     [Fact]
     public void InputModuleReportsPressesToLua()
@@ -374,7 +374,7 @@ public class UiTests : IDisposable
         Assert.Equal(-1, Assert.Single(module.GetTouchList()).pointerId);
     }
 
-    // J19: every assignment of MyText.text reaches the Lua callback. Set while the text is under an
+    // Every assignment of MyText.text reaches the Lua callback. Set while the text is under an
     // inactive parent, the callback makes Common.CheckActive run Awake, so OnDestroy disposes it.
     // The mesh follows each text set (one quad, 6 stream vertices, per character).
     [Fact]

@@ -5,7 +5,7 @@ using LuaInterface;
 using Peldedor;
 using Xunit;
 
-/// <summary>J33: voice chat from Lua through the Extension/Notify wraps; VoiceManager.Poll delivers the events.</summary>
+/// <summary>Voice chat from Lua through the Extension/Notify wraps; VoiceManager.Poll delivers the events.</summary>
 public class VoiceTests
 {
     public VoiceTests() { UnityEngine.Engine.Reset(); }
