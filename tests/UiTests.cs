@@ -194,7 +194,7 @@ public class UiTests : IDisposable
         header2.GetComponent<Button>().OnPointerClick(Pointer());            // closes it: 110 in a view of 150
         Assert.Equal(0f, menu.localPosition.y);
 
-        ui.delChild(c2, (RectTransform)c2.GetChild(0));       // mended: destroys the item's GameObject
+        ui.delChild(c2, (RectTransform)c2.GetChild(0));       // destroys the item's GameObject
         Engine.Frame();
         Assert.Equal(2, c2.childCount);
     }
@@ -230,7 +230,7 @@ public class UiTests : IDisposable
 
     // SetCount places the rows at -i*itemSize and fills them through the Lua callback; a scroll
     // (the ScrollRect's value change) wraps the row that left the top to the bottom with its new
-    // index, and it stays visible (the mended culling line reads the row's new position).
+    // index, and it stays visible (the culling line reads the row's new position).
     [Fact]
     public void WrapContentRecyclesRowsOnScroll()
     {

@@ -88,6 +88,7 @@ namespace UnityEngine
 
     public static partial class SleepTimeout
     {
+        public const int NeverSleep = -1;
         public const int SystemSetting = -2;
     }
 

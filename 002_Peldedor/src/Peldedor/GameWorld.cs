@@ -333,8 +333,8 @@ namespace Peldedor
             ScreenWidth = UnityEngine.Screen.width;
             ScreenHeight = UnityEngine.Screen.height;
 
-            // -1 is SleepTimeout.NeverSleep, so the screen never dims while the game runs.
-            UnityEngine.Screen.sleepTimeout = -1;
+            // The screen never dims while the game runs.
+            UnityEngine.Screen.sleepTimeout = SleepTimeout.NeverSleep;
             
             
             UnityEngine.Debug.Log("<color=#ff0000ff>!LAUNCH TIME! GameWorld Awake Begin Time:</color> " + Time.realtimeSinceStartup);
