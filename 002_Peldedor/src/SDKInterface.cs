@@ -306,7 +306,7 @@ public class SDKInterface : MonoBehaviour
                 EventCallBack value;
                 if (luaCallBacks.TryGetValue(funcName, out value))
                 {
-                    value(funcParam); ;
+                    value(funcParam);
                 }
             }
             else
